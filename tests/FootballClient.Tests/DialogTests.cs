@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FootballClient.Tests
+{
+    /// <summary>
+    /// The program's dialogs, driven from code: each is shown, filled once it is up, and closed
+    /// with its own buttons; the tests check Globals and the files written. They change Globals,
+    /// so they share the "Globals" collection (run one at a time) and put Globals back after.
+    /// </summary>
+    [Collection("Globals")]
+    public class DialogTests : IDisposable
+    {
+        private readonly string m_strFolder;
+        private readonly string m_strLeague = Globals.League;
+        private readonly string m_strLeaguesFolder = Globals.LeaguesFolder;
+        private readonly string m_strLeaguePath = Globals.LeaguePath;
+        private readonly string m_strIPaddress = Globals.IPaddress;
+        private readonly int m_nPort = Globals.Port;
+        private readonly List<Player> m_lstRoster = Globals.LstRoster;
+        private readonly List<PosInfo> m_lstPositions = Globals.LstPositions;
+        private readonly List<TeamInfo> m_lstTeams = Globals.Teams;
+
+        public DialogTests()
+        {
+            // a leagues folder of its own, ending with a separator as Globals.LeaguesFolder does
+            m_strFolder = Path.Combine(Path.GetTempPath(), "DialogTests_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(m_strFolder + "Test");
+            Globals.LeaguesFolder = m_strFolder;
+            Globals.League = "Test";
+            Globals.LeaguePath = m_strFolder + "Test\\";
+            Globals.LstRoster = new List<Player>();
+            Globals.LstPositions = new List<PosInfo> { new PosInfo(), new PosInfo("Quarterback", "QB") };
+            Globals.Teams = new List<TeamInfo>();
+        }
+
+        public void Dispose()
+        {
+            Globals.League = m_strLeague;
+            Globals.LeaguesFolder = m_strLeaguesFolder;
+            Globals.LeaguePath = m_strLeaguePath;
+            Globals.IPaddress = m_strIPaddress;
+            Globals.Port = m_nPort;
+            Globals.LstRoster = m_lstRoster;
+            Globals.LstPositions = m_lstPositions;
+            Globals.Teams = m_lstTeams;
+            Directory.Delete(m_strFolder, true);
+        }
+
+        private static T Ctl<T>(Form frm, string strName) where T : Control
+        {
+            return (T)frm.Controls.Find(strName, true)[0];
+        }
+
+        /// <summary>
+        /// Shows frm modally; once it is up, runs fill and presses the named button.
+        /// </summary>
+        private static DialogResult ShowAndPress(Form frm, string strButton, Action fill, IWin32Window owner = null)
+        {
+            frm.Shown += (s, e) =>
+            {
+                fill();
+                Ctl<Button>(frm, strButton).PerformClick();
+            };
+            return owner == null ? frm.ShowDialog() : frm.ShowDialog(owner);
+        }
+
+        [Fact]
+        public void FirstRunAndStartUpSetTheServerAndTheLeagueToWorkOn()
+        {
+            Directory.CreateDirectory(m_strFolder + "Other League");
+
+            // first run: the dialog edits what WriteInitPreferences saves
+            FormInitPrefs frmInit = new FormInitPrefs();
+            Assert.Equal(DialogResult.OK, ShowAndPress(frmInit, "BtnOK", () =>
+            {
+                Ctl<TextBox>(frmInit, "TbxIP").Text = "127.0.0.2";
+                Ctl<NumericUpDown>(frmInit, "UpdPort").Value = 65001;
+                Ctl<TextBox>(frmInit, "TbxLeague").Text = "Test";
+            }));
+            Assert.Equal("127.0.0.2", Globals.IPaddress);
+            Assert.Equal(65001, Globals.Port);
+            Assert.Equal("Test", Globals.League);
+            Assert.Equal(m_strFolder, Globals.LeaguesFolder);
+
+            // start-up: the leagues are the folders of the leagues folder
+            FormStartUp frm = new FormStartUp();
+            Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
+            {
+                ComboBox cbo = Ctl<ComboBox>(frm, "CboLeague");
+                Assert.Equal("Test", cbo.Text);
+                Assert.Equal(new object[] { "Other League", "Test" }, cbo.Items.Cast<object>().ToArray());
+                cbo.SelectedItem = "Other League";
+                Ctl<NumericUpDown>(frm, "UpdPort").Value = 65002;
+            }));
+            Assert.Equal("Other League", Globals.League);
+            Assert.Equal(m_strFolder + "Other League\\", Globals.LeaguePath);
+            Assert.Equal(65002, Globals.Port);
+
+            // Cancel changes nothing (the caller then closes the program)
+            frm = new FormStartUp();
+            Assert.Equal(DialogResult.Cancel, ShowAndPress(frm, "BtnCancel", () => Ctl<ComboBox>(frm, "CboLeague").Text = "Test"));
+            Assert.Equal("Other League", Globals.League);
+        }
+
+        [Fact]
+        public void PrefsOkPutsTheValuesIntoGlobals()
+        {
+            Globals.QuarterPeriod = 15;
+            Globals.Downs = 4;
+            Globals.UseHoldBallOn = false;
+            Globals.UseHoldDowns = true;
+            Globals.ToggleScorebarOnOthersOn = false;
+            Globals.ShowLogos = false;
+
+            FormPrefs frm = new FormPrefs();
+            Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
+            {
+                Ctl<NumericUpDown>(frm, "UpdQuarter").Value = 12;
+                Ctl<NumericUpDown>(frm, "UpdDowns").Value = 3;
+                Ctl<CheckBox>(frm, "ChkHoldBallOn").Checked = true;
+                Ctl<NumericUpDown>(frm, "UpdBallOnHold").Value = 2.5m;
+                Ctl<CheckBox>(frm, "ChkHoldDowns").Checked = false;
+                Ctl<NumericUpDown>(frm, "UpdDownsHold").Value = 4;
+                Ctl<TextBox>(frm, "TbxLeaguesFolder").Text = m_strFolder + "New";
+                Ctl<CheckBox>(frm, "ChkToggleScorebar").Checked = true;
+                Ctl<CheckBox>(frm, "ChkShowLogos").Checked = true;
+            }));
+
+            Assert.Equal(12, Globals.QuarterPeriod);
+            Assert.Equal(3, Globals.Downs);
+            Assert.True(Globals.UseHoldBallOn);
+            Assert.Equal(2.5, Globals.BallOnHold);
+            Assert.False(Globals.UseHoldDowns);
+            Assert.Equal(4.0, Globals.DownsHold);
+            // the folder gets the separator the league paths are appended to
+            Assert.Equal(m_strFolder + "New\\", Globals.LeaguesFolder);
+            Assert.True(Globals.ToggleScorebarOnOthersOn);
+            Assert.True(Globals.ShowLogos);
+        }
+
+        [Fact]
+        public void LeagueEditorSavesTeamsAndControllersThatReadTeamsFillsIn()
+        {
+            File.WriteAllLines(Globals.LeaguePath + Globals.TeamsFile, new[] { "Hawks|Springfield|SPR", "Comets|Riverton|RIV|Rivs|Family" });
+            File.WriteAllLines(Globals.LeaguePath + ControllerInfo.ControllersFile, new[] { "RIV|" + BLSoft.FootballController.ControllerNames[0] });
+
+            FormLeagueEditor frm = new FormLeagueEditor();
+            frm.Show();
+            DataGridView grd = Ctl<DataGridView>(frm, "GrdTeams");
+            Assert.Equal("Rivs", grd.Rows[1].Cells[3].Value);
+            Assert.Equal(BLSoft.FootballController.ControllerNames[0], grd.Rows[1].Cells[5].Value);
+            grd.Rows[1].Cells[5].Value = "";
+            grd.Rows.Add("Foxes", "Lakeview", "LAK", "", "", BLSoft.FootballController.ControllerNames[0]);
+            Ctl<Button>(frm, "BtnOK").PerformClick();
+
+            Assert.True(frm.IsDisposed);
+            Assert.Equal(new[] { "Hawks|Springfield|SPR", "Comets|Riverton|RIV|Rivs|Family", "Foxes|Lakeview|LAK" },
+                         File.ReadAllLines(Globals.LeaguePath + Globals.TeamsFile));
+            Assert.Equal(new[] { "LAK|" + BLSoft.FootballController.ControllerNames[0] },
+                         File.ReadAllLines(Globals.LeaguePath + ControllerInfo.ControllersFile));
+
+            // what readTeams does after reading teams.txt
+            List<TeamInfo> lstTeams = new List<TeamInfo>
+            {
+                new TeamInfo("Riverton Comets", "RIV", "Comets", "Riverton", "Rivs", "Family"),
+                new TeamInfo("Lakeview Foxes", "LAK", "Foxes", "Lakeview", "Foxes", "")
+            };
+            ControllerInfo.SetTeamControllers(lstTeams, Globals.LeaguePath);
+            Assert.Equal("", lstTeams[0].controller);
+            Assert.Equal(BLSoft.FootballController.ControllerNames[0], lstTeams[1].controller);
+        }
+
+        [Fact]
+        public void PlayerNewAddsToTheRosterOfTheTeam()
+        {
+            Globals.LstRoster.Add(new Player { Name = "Sam Alder", Num = "12", Pos = "QB", TeamCode = "SPR" });
+
+            FormPlayer frm = new FormPlayer();
+            frm.TeamCode = "SPR";
+            Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
+            {
+                Ctl<TextBox>(frm, "TbxNum").Text = "7";
+                Ctl<ComboBox>(frm, "CboPos").Text = "QB";
+                Ctl<TextBox>(frm, "TbxFirstname").Text = "Pat";
+                Ctl<TextBox>(frm, "TbxLastname").Text = "Quill";
+                Ctl<TextBox>(frm, "TbxHometown").Text = "Lakeview";
+                Ctl<TextBox>(frm, "TbxInfo5").Text = "Rookie";
+            }));
+
+            Assert.Equal(2, Globals.LstRoster.Count);
+            Player player = Globals.LstRoster[1];
+            Assert.Equal("SPR", player.TeamCode);
+            Assert.Equal("Pat Quill", player.Name);
+            Assert.Equal("Pat", player.Firstname);
+            Assert.Equal("Quill", player.Lastname);
+            Assert.Equal("7", player.Num);
+            Assert.Equal("QB", player.Pos);
+            Assert.Equal("Quarterback", player.PosLong);
+            Assert.Equal("Lakeview", player.Hometown);
+            Assert.Equal("Rookie", player.Info5);
+            Assert.Equal("Pat Quill", frm.NewPlayerName);
+        }
+
+        [Fact]
+        public void PlayerEditChangesTheRosterPlayerInPlace()
+        {
+            Player player = new Player { Name = "Sam Alder", Firstname = "Sam", Lastname = "Alder", Num = "12", Pos = "QB", TeamCode = "SPR", Age = "24" };
+            Globals.LstRoster.Add(player);
+
+            FormPlayer frm = new FormPlayer();
+            frm.SetEditInfo(player);
+            frm.TeamCode = player.TeamCode;
+            Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
+            {
+                Assert.Equal("24", Ctl<TextBox>(frm, "TbxAge").Text);
+                Ctl<TextBox>(frm, "TbxLastname").Text = "Alderson";
+                Ctl<TextBox>(frm, "TbxBioInfo2").Text = "All-league";
+            }));
+
+            Assert.Single(Globals.LstRoster);
+            Assert.Same(player, Globals.LstRoster[0]);
+            Assert.Equal("Sam Alderson", player.Name);
+            Assert.Equal("Alderson", player.Lastname);
+            Assert.Equal("All-league", player.BioInfo2);
+            Assert.Equal("12", player.Num);
+            Assert.Equal("24", player.Age);
+            Assert.Equal("Sam Alderson", frm.NewPlayerName);
+        }
+
+        [Fact]
+        public void StatFSPicksAPlayerOfTheGroupsTeamsOrClears()
+        {
+            Globals.Teams.Add(new TeamInfo("Springfield Hawks", "SPR", "Hawks", "Springfield", "Hawks", ""));
+            Globals.Teams.Add(new TeamInfo("Riverton Comets", "RIV", "Comets", "Riverton", "Comets", ""));
+            Globals.Teams.Add(new TeamInfo("Lakeview Foxes", "LAK", "Foxes", "Lakeview", "Foxes", ""));
+            Directory.CreateDirectory(m_strFolder + "Test" + Path.DirectorySeparatorChar + "Roster");
+            Utils.SaveRoster("Test", "SPR", new List<Player> { new Player { Name = "Sam Alder", Num = "12", Pos = "QB" }, new Player { Name = "Drew Galloway", Pos = "COACH" } });
+            Utils.SaveRoster("Test", "RIV", new List<Player> { new Player { Name = "Jamie Ilsley", Num = "81", Pos = "WR" } });
+            Utils.SaveRoster("Test", "LAK", new List<Player> { new Player { Name = "Robin Jarrow", Num = "22", Pos = "RB" } });
+
+            // the owner's Stats FS team combos name the group's teams
+            Form frmOwner = new Form();
+            frmOwner.Controls.Add(new ComboBox { Name = "CboStatsFSVTeam", Text = "Riverton Comets" });
+            frmOwner.Controls.Add(new ComboBox { Name = "CboStatsFSHTeam", Text = "Springfield Hawks" });
+            frmOwner.Show();
+            try
+            {
+                FormStatFS frm = new FormStatFS();
+                Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
+                {
+                    ListBox lst = Ctl<ListBox>(frm, "LstPlayers");
+                    Assert.Equal(new object[] { "RIV: 81 (WR) - Jamie Ilsley", "SPR: 12 (QB) - Sam Alder" }, lst.Items.Cast<object>().ToArray());
+                    lst.SelectedIndex = 1;
+                }, frmOwner));
+                Assert.Equal("Sam Alder", frm.Player.Name);
+
+                frm = new FormStatFS();
+                Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnClear", () => Ctl<ListBox>(frm, "LstPlayers").SelectedIndex = 0, frmOwner));
+                Assert.Null(frm.Player);
+            }
+            finally
+            {
+                frmOwner.Close();
+            }
+        }
+    }
+}
