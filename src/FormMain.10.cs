@@ -5,14 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using bl.sof.controller;
-using remote.sof;
-using Xceed.SmartUI;
-using Xceed.SmartUI.Controls.ButtonPanel;
-using Xceed.SmartUI.Controls.TaskPanel;
-using SerialPortUtility;
-using peripherals;
-using graphic.sof;
 using Microsoft.Win32;
 
 namespace FootballClient

@@ -519,6 +519,7 @@ namespace FootballClient
 			this.CboGameSummaryHome.Size = new Size(195, 24);
 			this.CboGameSummaryHome.Sorted = true;
 			this.CboGameSummaryHome.TabIndex = 221;
+			this.CboGameSummaryHome.SelectedIndexChanged += this.CboGameSummaryHome_SelectedIndexChanged;
 			this.CboGameSummaryVisitor.BackColor = Color.Black;
 			this.CboGameSummaryVisitor.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.CboGameSummaryVisitor.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -529,6 +530,7 @@ namespace FootballClient
 			this.CboGameSummaryVisitor.Size = new Size(195, 24);
 			this.CboGameSummaryVisitor.Sorted = true;
 			this.CboGameSummaryVisitor.TabIndex = 222;
+			this.CboGameSummaryVisitor.SelectedIndexChanged += this.CboGameSummaryVisitor_SelectedIndexChanged;
 			this.GrdGameSummary.BackColor = Color.Silver;
 			this.GrdGameSummary.Columns.Add(this.column29);
 			this.GrdGameSummary.Columns.Add(this.column32);
@@ -607,6 +609,7 @@ namespace FootballClient
 			this.InsRowGameSummary.MaxHeight = 22;
 			this.InsRowGameSummary.MinHeight = 22;
 			this.InsRowGameSummary.VerticalAlignment = Xceed.Grid.VerticalAlignment.Center;
+			this.InsRowGameSummary.RowInserted += this.InsRowGameSummary_RowInserted;
 			this.insertionCell13.Initialize("Category");
 			this.insertionCell14.Initialize("Visitor");
 			this.insertionCell15.Initialize("Home");
@@ -664,6 +667,7 @@ namespace FootballClient
 			this.InsRowGameSummaryGroup.MinHeight = 22;
 			this.InsRowGameSummaryGroup.VerticalAlignment = Xceed.Grid.VerticalAlignment.Center;
 			this.InsRowGameSummaryGroup.RowInserted += this.InsRowGameSummaryGroup_RowInserted;
+			this.InsRowGameSummaryGroup.EndingEdit += this.InsRowGameSummaryGroup_EndingEdit;
 			this.textRow10.BackColor = SystemColors.Control;
 			this.textRow10.CanBeCurrent = false;
 			this.textRow10.Height = 9;

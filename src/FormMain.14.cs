@@ -8,12 +8,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using FootballRemote;
 
 using Xceed.Grid;
 using Xceed.Grid.Editors;
 using Xceed.SmartUI;
-using Xceed.SmartUI.Controls.MenuBar;
 
 namespace FootballClient
 {

@@ -1,11 +1,7 @@
 using BLSoft;
-using FootballRemote;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Xceed.SmartUI;
-using Xceed.SmartUI.Controls.TabPanel;
-using Xceed.Grid;
 
 namespace FootballClient
 {

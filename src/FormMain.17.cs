@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using BLSoft;
 using Xceed.Grid;
-using Xceed.Grid.Editors;
 
 namespace FootballClient
 {

@@ -5,11 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using MineRia;
 using Xceed.Grid;
-using Xceed.Editors;
-using Xceed.Utils.Collections;
-using Xceed.Grid.DataCards;
-using Xceed.Grid.Renderers;
-using Commond;
 
 namespace FootballClient
 {

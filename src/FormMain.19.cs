@@ -8,13 +8,9 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Xceed.Grid;
-using Xceed.Grid.Data;
-using Xceed.Grid.Editors;
 using Xceed.Grid.Collections;
 using Microsoft.Win32;
 using MineRia;
-using FootballRemote;
-using IPAddressControlLib;
 
 namespace FootballClient
 {

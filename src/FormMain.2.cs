@@ -7,17 +7,6 @@ using System.Drawing;
 using System.Threading;
 using System.Security.Cryptography;
 using System.Net.Sockets;
-using Xceed.Grid;
-using Xceed.Grid.Editors;
-using Xceed.Grid.DataServices;
-using Xceed.Utils.StringFormatting;
-using Xcsm = Xceed.SmartUI.Controls.MenuBar;
-using CIDRemoteControl;
-using PortManager;
-using PlayerSlabOper;
-using SciCom;
-using BLSoft;
-using IPAddressControlLib;
 
 
 namespace FootballClient

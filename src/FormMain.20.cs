@@ -8,29 +8,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xceed.Grid;
-using Xceed.Grid.Editors;
 using System.ComponentModel;
 using System.Security.Permissions;
 using System.Drawing.Printing;
-using Xceed.Grid.Persistence;
-using Xceed.Grid.Data;
-using Xceed.Grid.LabelProviders;
-using Xceed.Utils.LabelProviders;
 using MineRia;
-using FootballRemote;
-using FootballController;
-using Xceed.Grid.ViewProviders;
-using Xceed.Drawing;
 using Xceed.Grid.Collections;
-using Xceed.Utils.Collections;
 using System.Xml.Serialization;
-using Xceed.Grid.DataCardView;
 using System.Security.Principal;
 
-using IPAddressControlLib;
-using DeviceNetwork;
-using SharedClasses.NEWTEK;
-using SharedClasses;
 
 #endregion
 

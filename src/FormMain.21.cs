@@ -4,7 +4,6 @@ using System.Media;
 using System.Runtime.Remoting;
 using System.Windows.Forms;
 
-using PortControl;
 using BLSoft;
 
 namespace FootballClient

@@ -3,14 +3,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Xceed.Grid;
 using BLSoft;
-using PortController.NET;
-using Xceed.Grid.Editors;
 using System.Text.RegularExpressions;
-using FootballRemote;
 using System.Drawing.Imaging;
-using IPAddressControlLib;
-using Xceed.Grid.Collections;
-using Xceed.Utils.Collections;
 using System.ComponentModel;
 using Microsoft.Win32;
 

@@ -6,14 +6,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using MineRia;
-using FootballRemote;
 
 using Xceed.Grid;
-using Xceed.Grid.Collections;
-using Xceed.Utils.Collections;
 
-using PortController;
-using IPAddressControlLib;
 
 namespace FootballClient
 {

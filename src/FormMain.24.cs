@@ -6,23 +6,13 @@ using System.Drawing;
 using System.IO;
 using System.Net.Sockets;
 using Xceed.Grid;
-using Xceed.Grid.Collections;
 using MineRia;
-using FootballController;
-using FootballRemote;
-using Xceed.Utils.Collections;
-using Xceed.SmartUI;
 using System.Linq;
 
 namespace FootballClient
 {
     public partial class FormMain : Form
     {
-        private int               m_nFindStatsFSGroupNdx;                            // the found Stats FS Group index
-        /// <summary>
-        /// Name of the group before a rename, used to find the stored group once the edit ends.
-        /// </summary>
-        private string            m_strOldStatsFSGroup;
         /// <summary>
         /// True while the Name cell is opened for renaming rather than for adding.
         /// </summary>
@@ -1018,6 +1008,8 @@ namespace FootballClient
                         m_xcboOTGTeams.Items.Add(longName);
                     }
                 }
+                // each team's scoreboard controller, as the League Editor saved it
+                ControllerInfo.SetTeamControllers(Globals.Teams, Globals.LeaguePath);
             }
             catch (Exception err)
             {

@@ -8,8 +8,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xceed.Grid;
-using Xceed.SmartUI;
-using Xceed.SmartUI.UIStyle;
 
 namespace FootballClient
 {

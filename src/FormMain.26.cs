@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using Xceed.Grid;
-using FootballController;
 
 namespace FootballClient
 {

@@ -10,11 +10,6 @@ using Xceed.Grid;
 
 namespace FootballClient {
 	public partial class FormMain : System.Windows.Forms.Form {
-		private Xceed.Grid.GridControl GrdPlyrComp2;
-		private Xceed.Grid.GridControl GrdPlyrComp3;
-		private Xceed.Grid.GridControl GrdPlyrComp4;
-		private Xceed.Grid.GridControl GrdPlyrComp5;
-		private System.Windows.Forms.ComboBox CboOtherBoards;
 		private System.Windows.Forms.GroupBox GrpStatsFS;
 		private System.Windows.Forms.ComboBox CboStatsFSHTeam;
 		private System.Windows.Forms.ComboBox CboStatsFSVTeam;
@@ -382,21 +377,6 @@ namespace FootballClient {
 			red,
 			yellow,
 		}
-
-		// NOTE: Arrangement is [i][j] where i = PlayerComp grid number (2-5) minus 2 and j = team (0 = home, 1 = visitor)...
-		System.Windows.Forms.ComboBox[,] m_cboPlyrCompNums;
-		System.Windows.Forms.ComboBox[,] m_cboPlyrCompPos;
-		System.Windows.Forms.ComboBox[,] m_cboPlyrCompImgs;
-		// NOTE: StatsFS lists of combos...
-		List<StatsFSGroupInfo> m_lstStatsFSGroups;
-		/// <summary>
-		/// These arrays must already be allocated before preinitStatsFS runs, with at least 10
-		/// names, 10 buttons, 4 titles and 10 by 4 stat boxes.
-		/// </summary>
-		ComboBox[] m_cboStatsFSNames;
-		ComboBox[] m_cboStatsFSTitles;
-		Button[] m_btnStatsFSPlayers;
-		TextBox[,] m_tbxStatsFSStats;
 
 		/// <summary>
 		/// Sequence with initStatsFS

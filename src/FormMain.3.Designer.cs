@@ -3,20 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using IPAddressControlLib;
-using FootballRemote;
-using RemoteWatcher;
-using RemoteQueue;
-using ExtendedComboBoxes;
-using SciCom.PortController;
-using Xceed.SmartUI.Controls.ButtonArea;
-using Xceed.SmartUI;
-using Xceed.SmartUI.Controls.Carousel;
-using Xceed.SmartUI.Controls.EnhancedGroupBox;
-using Xceed.SmartUI.Controls.ImageButton;
-using Xceed.Grid;
-using Xceed.SmartUI.Controls.SpinBox;
-using MineRia.FootballClient;
 
 namespace FootballClient
 {
@@ -332,11 +318,11 @@ namespace FootballClient
             this.portController.EnableReadOnEventChar = false;
             this.portController.EventChar = '\n';
             this.portController.ForceBeginInvokeEventFiring = false;
-            this.portController.Parity = SciCom.PortController.ParityValue.None;
+            this.portController.Parity = SciCom.PortController.ParityValue.NONE;
             this.portController.ReceiveBufferSize = ((short)(8192));
             this.portController.Rts = true;
             this.portController.RtsCts = false;
-            this.portController.StopBits = SciCom.PortController.StopBitsValue.One;
+            this.portController.StopBits = SciCom.PortController.StopBitsValue.ONE;
             this.portController.TraceOutput = false;
             this.portController.TransmitBufferSize = ((short)(8192));
             this.portController.XoffByte = ((byte)(19));
@@ -475,7 +461,7 @@ namespace FootballClient
             this.MnuItemDeleteGameSummaryGroup.Name = "MnuItemDeleteGameSummaryGroup";
             this.MnuItemDeleteGameSummaryGroup.Size = new System.Drawing.Size(253, 22);
             this.MnuItemDeleteGameSummaryGroup.Text = "Delete Game Summary Group";
-            this.MnuItemDeleteGameSummaryGroup.Click += new System.EventHandler(this.MnuItemDeleteGameSummary_Click);
+            this.MnuItemDeleteGameSummaryGroup.Click += new System.EventHandler(this.MnuItemDeleteGameSummaryGroup_Click);
             this.MnuItemAddGameSummaryGroup.Name = "MnuItemAddGameSummaryGroup";
             this.MnuItemAddGameSummaryGroup.Size = new System.Drawing.Size(253, 22);
             this.MnuItemAddGameSummaryGroup.Text = "Add Game Summary Group";

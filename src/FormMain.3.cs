@@ -5,17 +5,10 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Net.Sockets;
 
-using PortController.NET;
 using System.ComponentModel;
 
-using FootballController;
 using System.Runtime.Remoting;
-using FootballRemote;
 using System.Threading;
-using Xceed.Grid;
-using Xceed.SmartUI;
-using Xceed.SmartUI.Controls.ButtonGrid;
-using Xceed.SmartUI.UIStyle;
 
 
 namespace FootballClient
@@ -639,7 +632,6 @@ namespace FootballClient
             this.TabsMain.SelectedIndex = 0;
             this.TabsMain.Size = new System.Drawing.Size(1150, 512);
             this.TabsMain.TabIndex = 2;
-            this.TabsMain.MouseClick += new System.Windows.Forms.MouseEventHandler(this.GrdTeamStatsGroup_MouseClick);
             //
             //Tab Scorebug Page Main
             //

@@ -1,11 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MineRia.DNNController;
-using MineRia.XmlConfigFiles;
-using MineRia.GraphicChannels;
-using MineRia.IPAddressControl;
-using MineRia.RVSP;
-using MineRia.FootballController;
 using System.Drawing;
 
 namespace FootballClient

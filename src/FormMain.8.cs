@@ -12,12 +12,8 @@ namespace FootballClient
 
     using System.Runtime.CompilerServices;
 
-    using Xceed.Grid;
 
-    using FootballController;
 
-    using FootballRemote;
-    using PortController.NET;
 
 
     public partial class FormMain : System.Windows.Forms.Form

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using Xceed.Grid;
-using Xceed.Editors;
-using Xceed.Grid.Editors;
 
 #endregion
 

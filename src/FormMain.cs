@@ -5,23 +5,8 @@ using System.Drawing;
 using System.IO;
 using System.IO.IsolatedStorage;
 using System.Windows.Forms;
-using Xceed.SmartUI;
-using Xceed.SmartUI.Controls.InfoBar;
-using Xceed.SmartUI.Controls.JumpList;
-using JL_ = Xceed.SmartUI.Controls.JumpList;
-using Xceed.SmartUI.Controls.QuickBar;
-using Xceed.SmartUI.Controls.RangeSlider;
-using Xceed.SmartUI.Controls.ShortcutBar;
 using SB_ = Xceed.SmartUI.Controls.StatusBar;
-using Xceed.SmartUI.Controls.Ribbon;
-using R_ = Xceed.SmartUI.Controls.Ribbon;
-using Xceed.SmartUI.Controls.TaskBar;
-using TAB_ = Xceed.SmartUI.Controls.Tabbed;
-using FillLib;
-using Xceed.Grid.DataSource;
-using Xceed.Grid;
 using System.Resources;
-using PortController.NET;
 
 namespace FootballClient
 {

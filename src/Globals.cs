@@ -170,8 +170,8 @@ namespace FootballClient
         public static string AutoPilotPortName = "COM1";
         public static int AutoPilotBaudRate = 9600;
         public static short AutoPilotDataBits = 8;
-        public static SciCom.PortController.StopBitsValue AutoPilotStopBits = SciCom.PortController.StopBitsValue.One;
-        public static SciCom.PortController.ParityValue AutoPilotParity = SciCom.PortController.ParityValue.None;
+        public static SciCom.PortController.StopBitsValue AutoPilotStopBits = SciCom.PortController.StopBitsValue.ONE;
+        public static SciCom.PortController.ParityValue AutoPilotParity = SciCom.PortController.ParityValue.NONE;
 
         #region Path Methods
 

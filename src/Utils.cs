@@ -7,7 +7,7 @@ using System.Linq;
 using System.Xml.Linq;
 using MineRia;
 using FootballRemote;
-using SciCom.PortController;
+using static SciCom.PortController;
 
 namespace FootballClient
 {

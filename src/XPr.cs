@@ -2,17 +2,14 @@ using System;
 using System.Collections;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using BLSoft;
 using FootballRemote;
-using Xceed.Grid;
-using Xceed.SmartUI.Controls.Grid;
 
 namespace FootballClient {
     /// <summary>
     /// Implements IFootballRemote without drawing anything: every On/Off command returns at once,
     /// and only game and display state is kept so the controller can set values and read them back.
     /// </summary>
-    public class XPr: IFootballRemote {
+    public class XPr: MarshalByRefObject, IFootballRemote {
         #region IFootballRemote Members
         /// <summary>
         /// Opening always succeeds and ignores the client ID, so any number of callers share one

@@ -72,7 +72,7 @@ namespace FootballServer
         {
             IMethodCallMessage call = requestMsg as IMethodCallMessage;
             if (call != null)
-                Console.WriteLine(call.MethodName + "(" + string.Join(", ", call.Args.Select(Describe)) + ")");
+                Console.WriteLine(Describe(call));
             return NextChannelSink.ProcessMessage(sinkStack, requestMsg, requestHeaders, requestStream, out responseMsg, out responseHeaders, out responseStream);
         }
 
@@ -86,11 +86,19 @@ namespace FootballServer
             return null;
         }
 
-        private static string Describe(object arg)
+        /// <summary>
+        /// One line for a call: the member and its arguments, ArrayLists spelled out.
+        /// </summary>
+        public static string Describe(IMethodCallMessage call)
+        {
+            return call.MethodName + "(" + string.Join(", ", call.Args.Select(DescribeArg)) + ")";
+        }
+
+        private static string DescribeArg(object arg)
         {
             ArrayList lst = arg as ArrayList;
             if (lst != null)
-                return "[" + string.Join(", ", lst.Cast<object>().Select(Describe)) + "]";
+                return "[" + string.Join(", ", lst.Cast<object>().Select(DescribeArg)) + "]";
             return arg is string ? "\"" + arg + "\"" : Convert.ToString(arg);
         }
     }
