@@ -769,9 +769,9 @@ namespace FootballClient
 				object val = null;
 				string name = string.Empty;
 				val = editRow.Cells["Visitor Team"].Value;
-				// Team cells are tested against DBNull rather than null. The entry stores only the
-				// team code, so a name that does not resolve is saved as an empty code.
-				name = (val != System.DBNull.Value) ? (string)val : string.Empty;
+				// The entry stores only the team code, so a name that does not resolve is saved as
+				// an empty code.
+				name = (val != null && val != System.DBNull.Value) ? (string)val : string.Empty;
 				if(name.Length > 0)
 				{
 					team = Utils.GetTeamDataFor(name);
@@ -781,7 +781,7 @@ namespace FootballClient
 				val = editRow.Cells["Visitor Score"].Value;
 				cur.VisitorScore = (val != null) ? (string)val : string.Empty;
 				val = editRow.Cells["Home Team"].Value;
-				name = (val != System.DBNull.Value) ? (string)val : string.Empty;
+				name = (val != null && val != System.DBNull.Value) ? (string)val : string.Empty;
 				team = null;
 				if(name.Length > 0)
 				{
