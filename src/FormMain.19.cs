@@ -551,15 +551,27 @@ namespace FootballClient
 				{
 					cols.Add(gsRow.Cells["Category"].Value.ToString());
 				}
+				else
+				{
+					cols.Add(string.Empty);
+				}
 
 				if(gsRow.Cells["Visitor"].Value != null)
 				{
 					cols.Add(gsRow.Cells["Visitor"].Value.ToString());
 				}
+				else
+				{
+					cols.Add(string.Empty);
+				}
 
 				if(gsRow.Cells["Home"].Value != null)
 				{
 					cols.Add(gsRow.Cells["Home"].Value.ToString());
+				}
+				else
+				{
+					cols.Add(string.Empty);
 				}
 
 				rows.Add(cols);
