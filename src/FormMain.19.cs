@@ -69,7 +69,10 @@ namespace FootballClient
             {
                 // The appended row is committed before values are shifted, so it counts as a real
                 // row in DataRows.
+                // m_bFillData keeps EditEnded from adding an entry for the new row; this handler adds it.
+                m_bFillData = true;
                 newRow.EndEdit();
+                m_bFillData = false;
                 DataRow selRow = (DataRow)this.GrdGameSummary.CurrentRow;
                 ReadOnlyDataRowList dataRowList = GrdGameSummary.DataRows;
                 // Make room at the selected row. AddNew appended a row at the end, so each value
@@ -106,7 +109,9 @@ namespace FootballClient
                     newRow.Cells[col].Value = string.Empty;
                 }
 
+                m_bFillData = true;
                 newRow.EndEdit();
+                m_bFillData = false;
                 gameSummaryGroup.GameSummaryList.Add(new TeamStatsInfo());
                 this.GrdGameSummary.CurrentRow = newRow;
                 this.GrdGameSummary.CurrentCell = newRow.Cells["Category"];
@@ -681,7 +686,10 @@ namespace FootballClient
 			DataRow newRow = GrdOtherGames.DataRows.AddNew();
 			if(GrdOtherGames.CurrentRow != null && !(GrdOtherGames.CurrentRow is Xceed.Grid.InsertionRow))
 			{
+				// m_bFillData keeps EditEnded from adding an entry for the new row; this handler adds it.
+				m_bFillData = true;
 				newRow.EndEdit();
+				m_bFillData = false;
 				DataRow selRow = (DataRow)GrdOtherGames.CurrentRow;
 				ReadOnlyDataRowList dataRowList = GrdOtherGames.DataRows;
                 // Same bottom-up shift as the game summary grid: values move down one row from the
@@ -717,7 +725,9 @@ namespace FootballClient
                     newRow.Cells[col].Value = String.Empty;
                 }
 
+                m_bFillData = true;
                 newRow.EndEdit();
+                m_bFillData = false;
                 m_lstOtherGameScores.Add(new OtherGameScore());
                 this.GrdOtherGames.CurrentRow = newRow;
                 GrdOtherGames.CurrentCell = newRow.Cells["Visitor Team"];
