@@ -739,7 +739,7 @@ namespace FootballClient
         /// </summary>
         private void GrdGameSummaryGroup_CurrentRowChanged(object sender, EventArgs e)
         {
-            MnuItemDeleteAllGameSummaryGroup.Enabled = (GrdGameSummaryGroup.CurrentRow is DataRow);
+            MnuItemDeleteGameSummaryGroup.Enabled = (GrdGameSummaryGroup.CurrentRow is DataRow);
 
             if (m_bIniting)
                 return;
