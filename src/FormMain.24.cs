@@ -47,17 +47,14 @@ namespace FootballClient
             }
             ((Row)GrdStatsFSGroup.DataRows[ndx]).Remove();
 
-            int plndex = getPlayerCompIndexFromGrid(GrdStatsFSGroup);
-            if (plndex >= 0)
             {
-                List<PlayerComp> lstPlayerComp = m_lstPlayerComp[plndex];
-                for (int j = 0; j < lstPlayerComp.Count; j++)
+                for (int j = 0; j < m_lstStatsFSGroups.Count; j++)
                 {
-                    // The compare is case-sensitive, and only the first PlayerComp with the
-                    // deleted name is removed.
-                    if (string.Compare(lstPlayerComp[j].GroupID, gone, false) == 0)
+                    // The compare is case-sensitive, and only the first group with the deleted
+                    // name is removed.
+                    if (string.Compare(m_lstStatsFSGroups[j].GroupID, gone, false) == 0)
                     {
-                        lstPlayerComp.RemoveAt(j);
+                        m_lstStatsFSGroups.RemoveAt(j);
                         break;
                     }
                 }
