@@ -25,6 +25,9 @@ namespace FootballClient
 
             // The new row is always appended, because the view has no sorting. The loop below
             // moves it into place by copying values.
+            // The list entry is added here, so the fill flag keeps DataRowTeamStats_EditEnded
+            // from appending another one for the new row.
+            m_bFillData = true;
             DataRow newRow = GrdTeamStats.DataRows.AddNew();
 
             // newRow always inserted at the end as data view has not sorting applied
@@ -75,6 +78,7 @@ namespace FootballClient
                 GrdTeamStats.CurrentRow.IsSelected = true;
                 GrdTeamStats.CurrentRow.BringIntoView();
             }
+            m_bFillData = false;
 
             saveTeamStatsGroupsToFile(Globals.TeamStatsGroupFile, m_lstTeamStatsGroups);
         }
