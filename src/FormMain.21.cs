@@ -948,7 +948,7 @@ namespace FootballClient
 
             m_bPlayerInfoFSOn = true;
             m_bPlayerInfoL3On = false;
-            m_bPlayerInfoSlabOn = true;
+            m_bPlayerInfoSlabOn = false;
         }
         private void BtnPInfoBioFS3LinesOn_Click(object sender, EventArgs e)
         {
