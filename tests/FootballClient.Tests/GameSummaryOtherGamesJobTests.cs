@@ -97,7 +97,7 @@ namespace FootballClient.Tests
                 Assert.Equal(nRows, grid.DataRows.Count);
                 Assert.Same(GridJobs.FindRow(grid, strGroup), grid.CurrentRow);
 
-                GridJobs.AnswerBox("Please enter a name for the Game Summary Group", "OK");
+                MainWindow.AnswerMessage("Please enter a name for the Game Summary Group", "OK");
                 GridJobs.AddGroup(main, "MnuItemAddGameSummaryGroup", insRow, "  ");
                 Assert.Equal(nRows, grid.DataRows.Count);
                 GridJobs.PressEscape(grid);
@@ -132,7 +132,7 @@ namespace FootballClient.Tests
                 string strFile = File.ReadAllText(Globals.GameSummaryGroupFile);
                 Assert.Contains("<Category>FUMBLES</Category>", strFile);
                 Assert.DoesNotContain("<Category>PENALTIES</Category>", strFile);
-                GridJobs.AnswerBox("Delete all Game Summary for '" + strB + "'?", "Yes");
+                MainWindow.AnswerMessage("Delete all Game Summary for '" + strB + "'?", "Yes");
                 GridJobs.ClickMenu(main, "MnuItemDeleteAllGameSummary");
                 Assert.Equal(0, grdRows.DataRows.Count);
                 Assert.DoesNotContain("<Category>SACKS</Category>", File.ReadAllText(Globals.GameSummaryGroupFile));
@@ -150,10 +150,10 @@ namespace FootballClient.Tests
                 Assert.Contains("<GroupID>" + strB + "</GroupID>", strFile);
 
                 int nRows = grid.DataRows.Count;
-                GridJobs.AnswerBox("Delete all Game Summary Groups?", "No");
+                MainWindow.AnswerMessage("Delete all Game Summary Groups?", "No");
                 GridJobs.ClickMenu(main, "MnuItemDeleteAllGameSummaryGroup");
                 Assert.Equal(nRows, grid.DataRows.Count);
-                GridJobs.AnswerBox("Delete all Game Summary Groups?", "Yes");
+                MainWindow.AnswerMessage("Delete all Game Summary Groups?", "Yes");
                 GridJobs.ClickMenu(main, "MnuItemDeleteAllGameSummaryGroup");
                 Assert.Equal(0, grid.DataRows.Count);
             }
@@ -188,7 +188,7 @@ namespace FootballClient.Tests
                 GridControl grid = main.Get<GridControl>("GrdOtherGames");
                 if (grid.DataRows.Count > 0)
                 {
-                    GridJobs.AnswerBox("Delete all Other Game Scores?", "Yes");
+                    MainWindow.AnswerMessage("Delete all Other Game Scores?", "Yes");
                     GridJobs.ClickMenu(main, "MnuItemOTGDeleteAllGames");
                 }
                 // each Add opens a row above the current one; the third game's visitor is the
@@ -256,10 +256,10 @@ namespace FootballClient.Tests
                 Assert.DoesNotContain("<VisitorScore>28</VisitorScore>", strFile);
                 Assert.Contains("<VisitorScore>9</VisitorScore>", strFile);
 
-                GridJobs.AnswerBox("Delete all Other Game Scores?", "No");
+                MainWindow.AnswerMessage("Delete all Other Game Scores?", "No");
                 GridJobs.ClickMenu(main, "MnuItemOTGDeleteAllGames");
                 Assert.Equal(nRows - 1, grid.DataRows.Count);
-                GridJobs.AnswerBox("Delete all Other Game Scores?", "Yes");
+                MainWindow.AnswerMessage("Delete all Other Game Scores?", "Yes");
                 GridJobs.ClickMenu(main, "MnuItemOTGDeleteAllGames");
                 Assert.Equal(0, grid.DataRows.Count);
             }

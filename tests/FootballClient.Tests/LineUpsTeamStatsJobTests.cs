@@ -44,7 +44,7 @@ namespace FootballClient.Tests
             string strTitle = Operator.Unique("LINE-UP");
             string[] astrLists = { "VOffense", "VDefense", "VSpecials", "HOffense", "HDefense", "HSpecials" };
             Dictionary<string, string> dictPicked = new Dictionary<string, string>();
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 Operator.Pick(main, "comboBoxVTeam", "Riverton Comets");
                 Operator.Pick(main, "comboBoxHTeam", "Springfield Hawks");
@@ -71,7 +71,7 @@ namespace FootballClient.Tests
                     .First(x => (string)x.Element("Type") == strType);
                 Assert.Equal(dictPicked[strList], (string)xFirst.Element("Name"));
             }
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 foreach (string strList in astrLists)
                 {
@@ -84,7 +84,7 @@ namespace FootballClient.Tests
         [Fact]
         public void LineUpsKeepTheGapsBetweenPlayersAndDropTheBlanksAfter()
         {
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 Operator.Pick(main, "comboBoxVTeam", "Riverton Comets");
                 Operator.ShowTab(main, "TbpgLineups", "TbpgLnupVisitor");
@@ -102,7 +102,7 @@ namespace FootballClient.Tests
                 Assert.Single(astrOn);
                 Assert.EndsWith("\"RIV\", [" + Entry(strFirst) + ", [], " + Entry("Pat Walk-On") + "], \"\")", astrOn[0]);
             }
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 string[] astrRows = Operator.Names(main.Get<GridControl>("GrdVOffense"), "Player");
                 Assert.Equal(13, astrRows.Length);
@@ -114,7 +114,7 @@ namespace FootballClient.Tests
         public void TeamComparisonRowsGoOnAirAndAreKeptInTeamStatsGroups()
         {
             string strGroup = Operator.Unique("Offense");
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 Operator.ShowTab(main, "TbpgTeamStats");
                 Operator.AddGroup(main, GroupAdd, GroupIns, strGroup);
@@ -138,7 +138,7 @@ namespace FootballClient.Tests
             }
 
             Assert.Contains(strGroup, Operator.FileGroups(Globals.TeamStatsGroupFile));
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 Operator.ShowTab(main, "TbpgTeamStats");
                 Operator.Select(main.Get<GridControl>("GrdTeamStatsGroup"), strGroup);
@@ -153,7 +153,7 @@ namespace FootballClient.Tests
         public void TeamComparisonGroupNamesLeftEmptyOrAlreadyUsedAreRefused()
         {
             string strGroup = Operator.Unique("Defense");
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             using (MessageAnswer noName = new MessageAnswer("Please enter a name for the Team Stats Group", "OK"))
             {
                 GridControl grd = main.Get<GridControl>("GrdTeamStatsGroup");
@@ -180,7 +180,7 @@ namespace FootballClient.Tests
         {
             string strFirst = Operator.Unique("First");
             string strSecond = Operator.Unique("Second");
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 GridControl grdGroup = main.Get<GridControl>("GrdTeamStatsGroup");
                 GridControl grd = main.Get<GridControl>("GrdTeamStats");

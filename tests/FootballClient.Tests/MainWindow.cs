@@ -53,14 +53,16 @@ namespace FootballClient.Tests
         public readonly FormMain Form;
         public readonly Recorder Recorder = new Recorder();
 
-        public MainWindow(bool bFirstRun = false, bool bOffline = true)
+        /// <param name="bFirstRun">as on a first run, without settings.ini; by default, when
+        /// there is none yet</param>
+        public MainWindow(bool? bFirstRun = null, bool bOffline = true)
         {
             // what a new process starts with
             Globals.LeaguesFolder = "Leagues\\";
             Globals.League = "NFL Sample";
             Globals.OfflineMode = bOffline;
             Globals.xpr = null;
-            if (bFirstRun)
+            if (bFirstRun ?? !File.Exists(DataFolder + Globals.SettingsFile))
             {
                 File.Delete(DataFolder + Globals.SettingsFile);
                 Answer<FormInitPrefs>(true);
@@ -122,12 +124,15 @@ namespace FootballClient.Tests
         }
 
         /// <summary>
-        /// Answers the next message box whose text contains strText by pressing the button
-        /// whose text contains strButton.
+        /// Answers the next message box whose message contains strText by pressing the button
+        /// whose text contains strButton. (Mono's message box paints its message itself, so it
+        /// is read from the box's field.)
         /// </summary>
         public static void AnswerMessage(string strText, string strButton)
         {
-            Answer(f => f.Controls.Cast<Control>().Any(c => c.Text.Contains(strText)) || f.Text.Contains(strText),
+            FieldInfo fiText = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
+                .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            Answer(f => fiText.DeclaringType.IsInstanceOfType(f) && ((string)fiText.GetValue(f)).Contains(strText),
                    f => f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "").Contains(strButton)).PerformClick());
         }
 

@@ -46,7 +46,7 @@ namespace FootballClient.Tests
         [Fact]
         public void TitleLocatorAndComingUpGoOnAndOffWithTheirTexts()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 ShowTabOf(main, "BtnTitleOn");
                 main.Get<TextBox>("TbxLocTitle").Text = "Harbor Bowl";
@@ -73,7 +73,7 @@ namespace FootballClient.Tests
         [Fact]
         public void AGraphicGoingOnTakesTheOthersOnItsLayerOffTheConsole()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 ShowTabOf(main, "BtnTitleOn");
                 Button title = main.Get<Button>("BtnTitleOn");
@@ -106,7 +106,7 @@ namespace FootballClient.Tests
 
                 boards.SelectedItem = "Board2";
                 int nFrom = online.Lines.Count;
-                AnswerBox("not the currently active project", "OK");
+                MainWindow.AnswerMessage("not the currently active project", "OK");
                 main.Get<Button>("BtnRefreshBoards").PerformClick();
                 online.WaitFor(l => l == "GetOtherBoards()" && online.Lines.Skip(nFrom).Contains(l));
                 Assert.Equal("Board2", boards.Text);
@@ -125,10 +125,10 @@ namespace FootballClient.Tests
         [Fact]
         public void OtherBoardsAreNotRefreshedOfflineOrWhenTheOperatorCancels()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 ShowTabOf(main, "BtnRefreshBoards");
-                AnswerBox("requires an active connection", "OK");
+                MainWindow.AnswerMessage("requires an active connection", "OK");
                 main.Get<Button>("BtnRefreshBoards").PerformClick();
                 Assert.Empty(main.Calls);
 
@@ -139,7 +139,7 @@ namespace FootballClient.Tests
                 Globals.OfflineMode = false;
                 try
                 {
-                    AnswerBox("not the currently active project", "Cancel");
+                    MainWindow.AnswerMessage("not the currently active project", "Cancel");
                     main.Get<Button>("BtnRefreshBoards").PerformClick();
                 }
                 finally
@@ -155,7 +155,7 @@ namespace FootballClient.Tests
         {
             string[] astrNames = { "Pat Quill", "Lee Marsh", "Kim Orr", "Sam Vale" };
             Forget("NameKeys.txt", astrNames.Contains);
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 ShowTabOf(main, "CboName1");
                 ComboBox name1 = main.Get<ComboBox>("CboName1");
@@ -202,7 +202,7 @@ namespace FootballClient.Tests
         public void NameButtonsNeedTheirNamesAndAKnownNameIsNotWrittenAgain()
         {
             Forget("NameKeys.txt", l => l == "Jo Reade");
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 ShowTabOf(main, "CboName1");
                 main.Get<ComboBox>("CboName2_1").Text = "Pat Quill";
@@ -233,7 +233,7 @@ namespace FootballClient.Tests
         public void GuestGoesOnAndOffAndIsKeptInGuestKeys()
         {
             ForgetGuest("Dana Whitlow");
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 ShowTabOf(main, "CboName1");
                 ComboBox guest = main.Get<ComboBox>("CboGuest");
@@ -263,7 +263,7 @@ namespace FootballClient.Tests
         public void AKnownGuestIsWrittenAgainOnlyWhenChangedAndAnUnknownOneClearsTheFields()
         {
             ForgetGuest("Ray Tolland");
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 ShowTabOf(main, "CboName1");
                 ComboBox guest = main.Get<ComboBox>("CboGuest");
@@ -304,7 +304,7 @@ namespace FootballClient.Tests
             Environment.SetEnvironmentVariable("PATH", strOut + Path.PathSeparator + strPath);
             try
             {
-                using (MainWindow main = Start())
+                using (MainWindow main = new MainWindow())
                 {
                     BLSoft.ErrorLog.Log("Help job check");
                     main.Get<MenuItem>("menuItemShowLogs").DoClick();
@@ -312,10 +312,10 @@ namespace FootballClient.Tests
                     Assert.Contains("Help job check", shown.Controls.OfType<TextBox>().Single().Text);
                     shown.Close();
 
-                    AnswerBox("Clear Current Log File contents?", "No");
+                    MainWindow.AnswerMessage("Clear Current Log File contents?", "No");
                     main.Get<MenuItem>("menuItemClearLogs").DoClick();
                     Assert.Contains("Help job check", File.ReadAllText(strLog));
-                    AnswerBox("Clear Current Log File contents?", "Yes");
+                    MainWindow.AnswerMessage("Clear Current Log File contents?", "Yes");
                     main.Get<MenuItem>("menuItemClearLogs").DoClick();
                     Assert.Equal("", File.ReadAllText(strLog));
 

@@ -69,27 +69,6 @@ namespace FootballClient.Tests
             return null;
         }
 
-        /// <summary>
-        /// Answers the next message box whose text contains strText with the button whose text
-        /// contains strButton. Mono's message box paints its text instead of showing it in a
-        /// control, so the text is looked for in the form's fields.
-        /// </summary>
-        public static void AnswerBox(string strText, string strButton)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible
-                    && f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Any(fi => fi.FieldType == typeof(string) && ((string)fi.GetValue(f) ?? string.Empty).Contains(strText)));
-                if (box == null)
-                    return;
-                timer.Dispose();
-                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "").Contains(strButton)).PerformClick();
-            };
-            timer.Start();
-        }
-
         /// <summary>A name no earlier run has used.</summary>
         public static string NewName(string strPrefix)
         {
@@ -182,7 +161,7 @@ namespace FootballClient.Tests
                 Assert.Same(GridJobs.FindRow(grid, strA), grid.CurrentRow);
 
                 // a name of spaces only: refused with a message, the insert stays open until Escape
-                GridJobs.AnswerBox("Please enter a name for the 3 Player Comparison Group", "OK");
+                MainWindow.AnswerMessage("Please enter a name for the 3 Player Comparison Group", "OK");
                 GridJobs.AddGroup(main, "MnuItemPlyrCompAddGroup", insRow, "   ");
                 Assert.Equal(nRows, grid.DataRows.Count);
                 GridJobs.PressEscape(grid);
@@ -192,7 +171,7 @@ namespace FootballClient.Tests
                 grid.CurrentRow = GridJobs.FindRow(grid, strB);
                 GridJobs.ClickMenu(main, "MnuItemPlyrCompRenameGroup");
                 DataRow row = (DataRow)grid.CurrentRow;
-                GridJobs.AnswerBox("because it conflicts with another Group", "OK");
+                MainWindow.AnswerMessage("because it conflicts with another Group", "OK");
                 row.Cells["Name"].Value = strA;
                 row.EndEdit();
                 MainWindow.Pump(200);
@@ -231,10 +210,10 @@ namespace FootballClient.Tests
                 Assert.Contains("<GroupID>" + strB + " 2</GroupID>", File.ReadAllText(Globals.PlayerComp5File));
 
                 int nRows = grid.DataRows.Count;
-                GridJobs.AnswerBox("Delete all 5 Player Comparison Groups?", "No");
+                MainWindow.AnswerMessage("Delete all 5 Player Comparison Groups?", "No");
                 GridJobs.ClickMenu(main, "MnuItemPlyrCompDeleteAllGroups");
                 Assert.Equal(nRows, grid.DataRows.Count);
-                GridJobs.AnswerBox("Delete all 5 Player Comparison Groups?", "Yes");
+                MainWindow.AnswerMessage("Delete all 5 Player Comparison Groups?", "Yes");
                 GridJobs.ClickMenu(main, "MnuItemPlyrCompDeleteAllGroups");
                 Assert.Equal(0, grid.DataRows.Count);
             }

@@ -16,13 +16,6 @@ namespace FootballClient.Tests
     /// </summary>
     internal static class Operator
     {
-        /// <summary>
-        /// Starts the main window; on a test bin folder that has no settings yet, as a first run.
-        /// </summary>
-        public static MainWindow Start()
-        {
-            return new MainWindow(bFirstRun: !File.Exists(MainWindow.DataFolder + Globals.SettingsFile));
-        }
 
         /// <summary>A name no earlier run has left in the league files.</summary>
         public static string Unique(string strName)
@@ -181,7 +174,7 @@ namespace FootballClient.Tests
             string strGroup = Operator.Unique("Receivers");
             using (new RosterBackup("LAK"))
             {
-                using (MainWindow main = Operator.Start())
+                using (MainWindow main = new MainWindow())
                 {
                     Operator.ShowTab(main, "TbpgPlayerSlabs");
                     Operator.AddGroup(main, PInfoAdd, PInfoIns, strGroup);
@@ -232,7 +225,7 @@ namespace FootballClient.Tests
                 }
 
                 Assert.Contains(strGroup, Operator.FileGroups(Globals.PlayerInfoFile));
-                using (MainWindow main = Operator.Start())
+                using (MainWindow main = new MainWindow())
                 {
                     Operator.ShowTab(main, "TbpgPlayerSlabs");
                     Operator.Select(main.Get<GridControl>("GrdPlayerInfoGroup"), strGroup);
@@ -250,7 +243,7 @@ namespace FootballClient.Tests
         {
             string strLast = Operator.Unique("Newby").Replace(" ", "");
             using (new RosterBackup("LAK"))
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 Operator.Pick(main, "comboBoxVTeam", "Lakeview Foxes");
                 Operator.ShowTab(main, "TbpgPlayerSlabs");
@@ -283,7 +276,7 @@ namespace FootballClient.Tests
             string strHometown = Operator.Unique("Town");
             using (new RosterBackup("LAK"))
             {
-                using (MainWindow main = Operator.Start())
+                using (MainWindow main = new MainWindow())
                 {
                     Operator.ShowTab(main, "TbpgPlayerSlabs");
                     Operator.AddGroup(main, PInfoAdd, PInfoIns, Operator.Unique("Backs"));
@@ -300,7 +293,7 @@ namespace FootballClient.Tests
                     Assert.Equal("27", main.Get<TextBox>("TbxPInfoBioAge").Text);
                 }
 
-                using (MainWindow main = Operator.Start())
+                using (MainWindow main = new MainWindow())
                 {
                     Operator.ShowTab(main, "TbpgPlayerSlabs");
                     Operator.AddGroup(main, PInfoAdd, PInfoIns, Operator.Unique("Backs"));
@@ -318,7 +311,7 @@ namespace FootballClient.Tests
             string strFirst = Operator.Unique("First");
             string strSecond = Operator.Unique("Second");
             string strRenamed = Operator.Unique("Renamed");
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             using (MessageAnswer noName = new MessageAnswer("Please enter a name for the Player Info Group", "OK"))
             using (MessageAnswer taken = new MessageAnswer("conflicts with another Player Info Group", "OK"))
             {
@@ -384,7 +377,7 @@ namespace FootballClient.Tests
         {
             string strFirst = Operator.Unique("First");
             string strSecond = Operator.Unique("Second");
-            using (MainWindow main = Operator.Start())
+            using (MainWindow main = new MainWindow())
             {
                 GridControl grd = main.Get<GridControl>("GrdPlayerInfoGroup");
                 Operator.ShowTab(main, "TbpgPlayerSlabs");

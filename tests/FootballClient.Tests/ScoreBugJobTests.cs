@@ -31,35 +31,6 @@ namespace FootballClient.Tests
         }
 
         /// <summary>
-        /// Answers the next message box whose message contains strText by pressing the button
-        /// whose text contains strButton. (Mono draws a message box's text itself, with no
-        /// control holding it, so MainWindow.AnswerMessage finds it only by its caption.)
-        /// </summary>
-        internal static void AnswerBox(string strText, string strButton)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm" &&
-                    ((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Contains(strText));
-                if (box == null)
-                    return;
-                timer.Dispose();
-                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "").Contains(strButton)).PerformClick();
-            };
-            timer.Start();
-        }
-
-        /// <summary>
-        /// The main window, offline, answering the first-run dialog when no settings are left
-        /// from an earlier run.
-        /// </summary>
-        internal static MainWindow Start()
-        {
-            return new MainWindow(bFirstRun: !File.Exists(MainWindow.DataFolder + Globals.SettingsFile));
-        }
-
-        /// <summary>
         /// Brings forward the tabs that hold the named control, as the operator does before
         /// pressing it (a button on a hidden tab cannot be pressed).
         /// </summary>
@@ -75,7 +46,7 @@ namespace FootballClient.Tests
         [Fact]
         public void PickingTeamsSendsTheirNamesAndLoadsTheirRosters()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 // no teams first, whatever an earlier run left picked
                 main.Get<ComboBox>("comboBoxVTeam").SelectedIndex = -1;
@@ -100,7 +71,7 @@ namespace FootballClient.Tests
         [Fact]
         public void ScoreButtonsUpDownsAndTimeoutsSendTheirValues()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 NumericUpDown v = main.Get<NumericUpDown>("upDownVScore");
                 NumericUpDown h = main.Get<NumericUpDown>("upDownHScore");
@@ -120,7 +91,7 @@ namespace FootballClient.Tests
         [Fact]
         public void PossessionPeriodSponsorAndAnimationReachTheServer()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 main.Get<CheckBox>("checkBoxPossessionV").Checked = true;
                 main.Get<CheckBox>("checkBoxPossessionH").Checked = true;
@@ -141,7 +112,7 @@ namespace FootballClient.Tests
         [Fact]
         public void BugOnAndOffByButtonAndF1()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 main.Get<TextBox>("TbxEventTitle").Text = "Week 3";
                 main.Get<ComboBox>("CboBugSponsor").SelectedItem = "Sample Sponsor A";
@@ -161,7 +132,7 @@ namespace FootballClient.Tests
         [Fact]
         public void BigScoreOnAndOffByButtonAndF3()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 main.Get<TextBox>("TbxBigScoreTitle").Text = "Halftime";
                 main.Get<ComboBox>("CboBigScoreSponsor").SelectedItem = "Sample Sponsor B";
@@ -177,7 +148,7 @@ namespace FootballClient.Tests
         [Fact]
         public void TeamMarkersSendPillMessageAndMarkersForEachTeam()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 NumericUpDown hTimeouts = main.Get<NumericUpDown>("upDownHTimeouts");
                 hTimeouts.Value = 3;
@@ -206,7 +177,7 @@ namespace FootballClient.Tests
         [Fact]
         public void MarkersTakeDownsAndBallOnOffFirst()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 PressKey(main, Keys.F4);
                 main.Calls.Clear();
@@ -224,7 +195,7 @@ namespace FootballClient.Tests
         [Fact]
         public void GameClockStartsCountsDownAndStopsByButtonAndF2()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 main.Get<NumericUpDown>("upDownMinutes").Value = 3;
                 main.Get<Button>("button15").PerformClick();
@@ -249,7 +220,7 @@ namespace FootballClient.Tests
         [Fact]
         public void ClockRollsMinutesOverBothWaysAndStopsAtZero()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 NumericUpDown minutes = main.Get<NumericUpDown>("upDownMinutes");
                 NumericUpDown seconds = main.Get<NumericUpDown>("upDownSeconds");
@@ -284,7 +255,7 @@ namespace FootballClient.Tests
         [Fact]
         public void DownsByButtonAndF4SendTheDownsText()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 main.Get<NumericUpDown>("upDownDown").Value = 3;
                 main.Get<NumericUpDown>("upDownYards").Value = 7;
@@ -308,7 +279,7 @@ namespace FootballClient.Tests
         [InlineData(1, "Yards", "1st & 12")]
         public void DownsTextTakesTheUnitsInPlaceOfTheYards(int nDown, string strUnits, string strText)
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 main.Get<NumericUpDown>("upDownDown").Value = nDown;
                 main.Get<NumericUpDown>("upDownYards").Value = 12;
@@ -321,7 +292,7 @@ namespace FootballClient.Tests
         [Fact]
         public void BallOnByButtonAndF5SendsTheTeamAndYardLineAndTakesDownsOff()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 main.Get<ComboBox>("comboBoxHTeam").SelectedItem = "Springfield Hawks";
                 main.Get<RadioButton>("RdoBallHome").Checked = true;
@@ -340,7 +311,7 @@ namespace FootballClient.Tests
         [Fact]
         public void HoldTimersTakeDownsAndBallOnOffAfterTheHold()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 try
                 {
@@ -370,7 +341,7 @@ namespace FootballClient.Tests
         [Fact]
         public void WithoutHoldDownsAndBallOnStayOn()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 Globals.UseHoldDowns = Globals.UseHoldBallOn = false;
                 PressKey(main, Keys.F4);
@@ -408,7 +379,7 @@ namespace FootballClient.Tests
         [Fact]
         public void BugHiddenShowsRedWhenHiddenAndIsNotPolledOffline()
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 Assert.False(main.Get<Timer>("TmrCheckBugHidden").Enabled);
                 PictureBox pbx = main.Get<PictureBox>("PbxGPIBugHidden");
@@ -437,7 +408,7 @@ namespace FootballClient.Tests
         [InlineData(301, "Offline Mode")]
         public void TrialCheckShowsTheTimeLeftInTheStatusBar(int nSeconds, string strStatus)
         {
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 Answering.Put(main, "get_TrialVersionDuration", () => nSeconds);
                 main.Call("TmrTrialCheck_Tick", null, EventArgs.Empty);
@@ -450,17 +421,17 @@ namespace FootballClient.Tests
         {
             FieldInfo done = typeof(FormMain).GetField("s_bTrialVersionDone", BindingFlags.Static | BindingFlags.NonPublic);
             done.SetValue(null, false);
-            using (MainWindow main = Start())
+            using (MainWindow main = new MainWindow())
             {
                 Answering.Put(main, "get_TrialVersionDuration", () => { throw new System.Net.WebException("Unable to connect to the remote server"); });
-                AnswerBox("Shut down the Client as well?", "No");
+                MainWindow.AnswerMessage("Shut down the Client as well?", "No");
                 main.Call("TmrTrialCheck_Tick", null, EventArgs.Empty);
                 Assert.Equal("Connection is lost - Trial Version Server has shut down.", main.Get<Xceed.SmartUI.SmartItem>("StatusPanel").Text);
                 Assert.False(main.Form.IsDisposed);
                 Assert.True((bool)done.GetValue(null));
 
                 // asked once only; Yes closes the client
-                AnswerBox("Shut down the Client as well?", "Yes");
+                MainWindow.AnswerMessage("Shut down the Client as well?", "Yes");
                 main.Call("TmrTrialCheck_Tick", null, EventArgs.Empty);
                 Assert.False(main.Form.IsDisposed);
                 done.SetValue(null, false);

@@ -160,10 +160,10 @@ namespace FootballClient.Tests
                 Assert.Contains("<GroupID>" + strB + " 2</GroupID>", File.ReadAllText(Globals.StatsFSFile));
 
                 int nRows = grid.DataRows.Count;
-                GridJobs.AnswerBox("Delete all Fullscreen Stats Groups?", "No");
+                MainWindow.AnswerMessage("Delete all Fullscreen Stats Groups?", "No");
                 GridJobs.ClickMenu(main, "MnuItemDeleteAllStatsFSGroups");
                 Assert.Equal(nRows, grid.DataRows.Count);
-                GridJobs.AnswerBox("Delete all Fullscreen Stats Groups?", "Yes");
+                MainWindow.AnswerMessage("Delete all Fullscreen Stats Groups?", "Yes");
                 GridJobs.ClickMenu(main, "MnuItemDeleteAllStatsFSGroups");
                 Assert.Equal(0, grid.DataRows.Count);
             }
