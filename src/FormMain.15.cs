@@ -431,6 +431,10 @@ namespace FootballClient
                     bgWorkerConnect.RunWorkerAsync();
                     m_formConnect = new FormWaitConnect();
                     m_formConnect.ShowDialog();
+                    // Declined offline mode: closed here, outside the dialog's loop, so that
+                    // Application.Run ends with the form (under Mono it waits on otherwise).
+                    if (!m_bConnected && !Globals.OfflineMode)
+                        Close();
                 }
             }
             return;

@@ -837,8 +837,8 @@ namespace FootballClient
                 }
                 else
                 {
-                    // Declining offline mode closes the main form.
-                    Close();
+                    // Declining offline mode closes the main form, after the wait dialog's
+                    // modal loop has ended (tmrInit_Tick).
                 }
             }
             Cursor = Cursors.Default;
