@@ -484,7 +484,8 @@ namespace FootballClient
 
         /// <summary>
         /// Copies Controller values whose dirty flag is set into the form's controls.
-        /// m_bIgnoreEvents and m_bIgnoreOutput stay true for the whole update so the resulting
+        /// m_bIgnoreEvents and m_bIgnoreOutput stay true for the whole update (m_bIgnoreEvents
+        /// apart from the possession step, whose handler sends it) so the resulting
         /// ValueChanged events neither echo values back to the Controller nor generate output
         /// packets. Both flags are cleared only at the end, so every step in between must catch its
         /// own exceptions; each Value assignment sits in its own try.
@@ -592,11 +593,14 @@ namespace FootballClient
             if ( Globals.Controller.possessionDirty )
             {
                 // Only ever sets a box to checked; when neither side has possession, both boxes
-                // keep their current state.
+                // keep their current state. Possession_CheckedChanged sends it and clears the
+                // other box.
+                m_bIgnoreEvents = false;
                 if ( Globals.Controller.hPossession )
                     checkBoxPossessionH.Checked = true;
                 else if ( Globals.Controller.vPossession )
                     checkBoxPossessionV.Checked = true;
+                m_bIgnoreEvents = true;
             }
 
 	        // control visiting team timeouts remaining display
