@@ -64,14 +64,16 @@ namespace FootballClient.Tests
         }
 
         /// <summary>
-        /// Home team SPR, AutoPilot > Configure Serial Port set to strPort, then AutoPilot on.
+        /// Home team strTeam, AutoPilot > Configure Serial Port set to strPort, then AutoPilot on.
         /// </summary>
-        private static void AutoPilotOn(MainWindow main, string strPort)
+        internal static void AutoPilotOn(MainWindow main, string strPort, string strTeam = "Springfield Hawks")
         {
-            main.Get<ComboBox>("comboBoxHTeam").SelectedItem = "Springfield Hawks";
+            main.Get<ComboBox>("comboBoxHTeam").SelectedItem = strTeam;
             MainWindow.Answer<FormAutoPilotPrefs>(true, f => f.Controls.Find("CboPort", true)[0].Text = strPort);
             main.Get<MenuItem>("menuItemAutoPilotConfig").DoClick();
-            main.Get<CheckMenuItem>("checkMenuItemAutoPilot").DoClick();
+            // a refusal ("Can't enable AutoPilot yet") is answered
+            using (new MessageBoxGuard())
+                main.Get<CheckMenuItem>("checkMenuItemAutoPilot").DoClick();
         }
 
         private static T Emul<T>(FormControllerEmul emul, string strName)
@@ -129,7 +131,9 @@ namespace FootballClient.Tests
                 finally
                 {
                     emul.Close();
-                    main.Get<CheckMenuItem>("checkMenuItemAutoPilot").DoClick();
+                    // AutoPilot off, which closes the port
+                    if (main.Get<CheckMenuItem>("checkMenuItemAutoPilot").Checked)
+                        main.Get<CheckMenuItem>("checkMenuItemAutoPilot").DoClick();
                 }
             }
         }

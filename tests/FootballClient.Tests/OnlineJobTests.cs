@@ -81,16 +81,8 @@ namespace FootballClient.Tests
             {
                 KeptFiles.SetServer(server.Port);
                 string strClientID;
-                // should connecting fail, "Work in Offline mode?" is answered No rather than
-                // left to hang the test
-                System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer { Interval = 200 };
-                guard.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
-                        f.Controls.OfType<Button>().Last().PerformClick();
-                };
-                guard.Start();
-                using (guard)
+                // should connecting fail, "Work in Offline mode?" is answered No
+                using (new MessageBoxGuard())
                 using (MainWindow main = new MainWindow(bOffline: false))
                 {
                     strClientID = Globals.ClientID;

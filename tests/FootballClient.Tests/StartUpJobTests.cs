@@ -70,6 +70,30 @@ namespace FootballClient.Tests
     }
 
     /// <summary>
+    /// Test helper: while it lives, a message box that a broken job shows is answered with its
+    /// last button (No, or OK), so that the test fails instead of hanging.
+    /// </summary>
+    public class MessageBoxGuard : IDisposable
+    {
+        private readonly System.Windows.Forms.Timer m_timer = new System.Windows.Forms.Timer { Interval = 200 };
+
+        public MessageBoxGuard()
+        {
+            m_timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
+                    f.Controls.OfType<Button>().Last().PerformClick();
+            };
+            m_timer.Start();
+        }
+
+        public void Dispose()
+        {
+            m_timer.Dispose();
+        }
+    }
+
+    /// <summary>
     /// Job 1 (issue 7): start-up with no server answering, the offline-mode question, and File >
     /// Exit writing the league settings.
     /// </summary>
