@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xceed.SmartUI;
@@ -111,15 +110,7 @@ namespace FootballClient.Tests
             m_kept.Dispose();
         }
 
-        /// <summary>
-        /// What "Work in Offline mode?" is found by: Mono's message box draws its text, which no
-        /// control holds, so its caption (the program's product name) is what AnswerMessage can
-        /// match.
-        /// </summary>
-        private static string OfflineQuestion
-        {
-            get { return typeof(FormMain).Assembly.GetCustomAttribute<AssemblyProductAttribute>().Product; }
-        }
+        private const string OfflineQuestion = "Work in Offline mode?";
 
         [Fact]
         public void NoServerAndOfflineModeYesWorksOffline()
