@@ -51,12 +51,7 @@ namespace BLSoft
         /// </summary>
         public int ReadValueSaveIfMissing(string strSection, string strKey, int nDefault)
         {
-            string strValue = GetValue(strSection, strKey);
-            if (strValue == null)
-            {
-                WriteValue(strSection, strKey, nDefault);
-                return nDefault;
-            }
+            string strValue = ReadValueSaveIfMissing(strSection, strKey, nDefault.ToString(CultureInfo.InvariantCulture));
             int nValue;
             return Int32.TryParse(strValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out nValue) ? nValue : nDefault;
         }
@@ -67,12 +62,7 @@ namespace BLSoft
         /// </summary>
         public bool ReadValueSaveIfMissing(string strSection, string strKey, bool bDefault)
         {
-            string strValue = GetValue(strSection, strKey);
-            if (strValue == null)
-            {
-                WriteValue(strSection, strKey, bDefault);
-                return bDefault;
-            }
+            string strValue = ReadValueSaveIfMissing(strSection, strKey, bDefault.ToString());
             bool bValue;
             return Boolean.TryParse(strValue, out bValue) ? bValue : bDefault;
         }
@@ -83,12 +73,7 @@ namespace BLSoft
         /// </summary>
         public double ReadValueSaveIfMissing(string strSection, string strKey, double dDefault)
         {
-            string strValue = GetValue(strSection, strKey);
-            if (strValue == null)
-            {
-                WriteValue(strSection, strKey, dDefault);
-                return dDefault;
-            }
+            string strValue = ReadValueSaveIfMissing(strSection, strKey, dDefault.ToString("R", CultureInfo.InvariantCulture));
             double dValue;
             return Double.TryParse(strValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dValue) ? dValue : dDefault;
         }
