@@ -51,11 +51,6 @@ namespace FootballClient.Tests
             Directory.Delete(m_strFolder, true);
         }
 
-        private static T Ctl<T>(Form frm, string strName) where T : Control
-        {
-            return (T)frm.Controls.Find(strName, true)[0];
-        }
-
         /// <summary>
         /// Shows frm modally; once it is up, runs fill and presses the named button.
         /// </summary>
@@ -64,7 +59,7 @@ namespace FootballClient.Tests
             frm.Shown += (s, e) =>
             {
                 fill();
-                Ctl<Button>(frm, strButton).PerformClick();
+                Operator.Ctl<Button>(frm, strButton).PerformClick();
             };
             return owner == null ? frm.ShowDialog() : frm.ShowDialog(owner);
         }
@@ -78,9 +73,9 @@ namespace FootballClient.Tests
             FormInitPrefs frmInit = new FormInitPrefs();
             Assert.Equal(DialogResult.OK, ShowAndPress(frmInit, "BtnOK", () =>
             {
-                Ctl<TextBox>(frmInit, "TbxIP").Text = "127.0.0.2";
-                Ctl<NumericUpDown>(frmInit, "UpdPort").Value = 65001;
-                Ctl<TextBox>(frmInit, "TbxLeague").Text = "Test";
+                Operator.Ctl<TextBox>(frmInit, "TbxIP").Text = "127.0.0.2";
+                Operator.Ctl<NumericUpDown>(frmInit, "UpdPort").Value = 65001;
+                Operator.Ctl<TextBox>(frmInit, "TbxLeague").Text = "Test";
             }));
             Assert.Equal("127.0.0.2", Globals.IPaddress);
             Assert.Equal(65001, Globals.Port);
@@ -91,11 +86,11 @@ namespace FootballClient.Tests
             FormStartUp frm = new FormStartUp();
             Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
             {
-                ComboBox cbo = Ctl<ComboBox>(frm, "CboLeague");
+                ComboBox cbo = Operator.Ctl<ComboBox>(frm, "CboLeague");
                 Assert.Equal("Test", cbo.Text);
                 Assert.Equal(new object[] { "Other League", "Test" }, cbo.Items.Cast<object>().ToArray());
                 cbo.SelectedItem = "Other League";
-                Ctl<NumericUpDown>(frm, "UpdPort").Value = 65002;
+                Operator.Ctl<NumericUpDown>(frm, "UpdPort").Value = 65002;
             }));
             Assert.Equal("Other League", Globals.League);
             Assert.Equal(m_strFolder + "Other League\\", Globals.LeaguePath);
@@ -103,7 +98,7 @@ namespace FootballClient.Tests
 
             // Cancel changes nothing (the caller then closes the program)
             frm = new FormStartUp();
-            Assert.Equal(DialogResult.Cancel, ShowAndPress(frm, "BtnCancel", () => Ctl<ComboBox>(frm, "CboLeague").Text = "Test"));
+            Assert.Equal(DialogResult.Cancel, ShowAndPress(frm, "BtnCancel", () => Operator.Ctl<ComboBox>(frm, "CboLeague").Text = "Test"));
             Assert.Equal("Other League", Globals.League);
         }
 
@@ -116,12 +111,12 @@ namespace FootballClient.Tests
             frm.TeamCode = "SPR";
             Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
             {
-                Ctl<TextBox>(frm, "TbxNum").Text = "7";
-                Ctl<ComboBox>(frm, "CboPos").Text = "QB";
-                Ctl<TextBox>(frm, "TbxFirstname").Text = "Pat";
-                Ctl<TextBox>(frm, "TbxLastname").Text = "Quill";
-                Ctl<TextBox>(frm, "TbxHometown").Text = "Lakeview";
-                Ctl<TextBox>(frm, "TbxInfo5").Text = "Rookie";
+                Operator.Ctl<TextBox>(frm, "TbxNum").Text = "7";
+                Operator.Ctl<ComboBox>(frm, "CboPos").Text = "QB";
+                Operator.Ctl<TextBox>(frm, "TbxFirstname").Text = "Pat";
+                Operator.Ctl<TextBox>(frm, "TbxLastname").Text = "Quill";
+                Operator.Ctl<TextBox>(frm, "TbxHometown").Text = "Lakeview";
+                Operator.Ctl<TextBox>(frm, "TbxInfo5").Text = "Rookie";
             }));
 
             Assert.Equal(2, Globals.LstRoster.Count);
@@ -149,9 +144,9 @@ namespace FootballClient.Tests
             frm.TeamCode = player.TeamCode;
             Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
             {
-                Assert.Equal("24", Ctl<TextBox>(frm, "TbxAge").Text);
-                Ctl<TextBox>(frm, "TbxLastname").Text = "Alderson";
-                Ctl<TextBox>(frm, "TbxBioInfo2").Text = "All-league";
+                Assert.Equal("24", Operator.Ctl<TextBox>(frm, "TbxAge").Text);
+                Operator.Ctl<TextBox>(frm, "TbxLastname").Text = "Alderson";
+                Operator.Ctl<TextBox>(frm, "TbxBioInfo2").Text = "All-league";
             }));
 
             Assert.Single(Globals.LstRoster);
@@ -185,14 +180,14 @@ namespace FootballClient.Tests
                 FormStatFS frm = new FormStatFS();
                 Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnOK", () =>
                 {
-                    ListBox lst = Ctl<ListBox>(frm, "LstPlayers");
+                    ListBox lst = Operator.Ctl<ListBox>(frm, "LstPlayers");
                     Assert.Equal(new object[] { "RIV: 81 (WR) - Jamie Ilsley", "SPR: 12 (QB) - Sam Alder" }, lst.Items.Cast<object>().ToArray());
                     lst.SelectedIndex = 1;
                 }, frmOwner));
                 Assert.Equal("Sam Alder", frm.Player.Name);
 
                 frm = new FormStatFS();
-                Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnClear", () => Ctl<ListBox>(frm, "LstPlayers").SelectedIndex = 0, frmOwner));
+                Assert.Equal(DialogResult.OK, ShowAndPress(frm, "BtnClear", () => Operator.Ctl<ListBox>(frm, "LstPlayers").SelectedIndex = 0, frmOwner));
                 Assert.Null(frm.Player);
             }
             finally

@@ -22,17 +22,17 @@ namespace FootballClient.Tests
         private static void AddSummaryRow(MainWindow main, string strCategory, string strVisitor, string strHome)
         {
             GridJobs.ClickMenu(main, "MnuItemAddGameSummary");
-            GridJobs.EditRow((DataRow)main.Get<GridControl>("GrdGameSummary").CurrentRow,
+            Operator.Type((DataRow)main.Get<GridControl>("GrdGameSummary").CurrentRow,
                 "Category", strCategory, "Visitor", strVisitor, "Home", strHome);
         }
 
         [Fact]
         public void GameSummary_OnAndNextSendBothTeams_GroupKeptInFile()
         {
-            string strGroup = GridJobs.NewName("Halftime");
+            string strGroup = Operator.Unique("Halftime");
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgGameSummary");
+                Operator.ShowTab(main, "TbpgGameSummary");
                 GridJobs.AddGroup(main, "MnuItemAddGameSummaryGroup", main.Get<InsertionRow>("InsRowGameSummaryGroup"), strGroup);
                 main.Get<ComboBox>("CboGameSummaryVisitor").SelectedItem = "Riverton Comets";
                 main.Get<ComboBox>("CboGameSummaryHome").SelectedItem = "Springfield Hawks";
@@ -67,7 +67,7 @@ namespace FootballClient.Tests
 
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgGameSummary");
+                Operator.ShowTab(main, "TbpgGameSummary");
                 GridControl grid = main.Get<GridControl>("GrdGameSummaryGroup");
                 grid.CurrentRow = GridJobs.FindRow(grid, strGroup);
                 Assert.Equal("Riverton Comets", main.Get<ComboBox>("CboGameSummaryVisitor").Text);
@@ -83,14 +83,14 @@ namespace FootballClient.Tests
         [Fact]
         public void GameSummaryGroupName_EmptyOrDuplicate_IsRefused()
         {
-            string strGroup = GridJobs.NewName("Final");
+            string strGroup = Operator.Unique("Final");
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgGameSummary");
+                Operator.ShowTab(main, "TbpgGameSummary");
                 GridControl grid = main.Get<GridControl>("GrdGameSummaryGroup");
                 InsertionRow insRow = main.Get<InsertionRow>("InsRowGameSummaryGroup");
                 GridJobs.AddGroup(main, "MnuItemAddGameSummaryGroup", insRow, strGroup);
-                GridJobs.AddGroup(main, "MnuItemAddGameSummaryGroup", insRow, GridJobs.NewName("Other"));
+                GridJobs.AddGroup(main, "MnuItemAddGameSummaryGroup", insRow, Operator.Unique("Other"));
                 int nRows = grid.DataRows.Count;
 
                 GridJobs.AddGroup(main, "MnuItemAddGameSummaryGroup", insRow, strGroup);
@@ -111,11 +111,11 @@ namespace FootballClient.Tests
         [Fact]
         public void GameSummaryGroupsAndRows_DeleteAndDeleteAll_ChangeGridAndFile()
         {
-            string strA = GridJobs.NewName("First half");
-            string strB = GridJobs.NewName("Second half");
+            string strA = Operator.Unique("First half");
+            string strB = Operator.Unique("Second half");
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgGameSummary");
+                Operator.ShowTab(main, "TbpgGameSummary");
                 GridControl grid = main.Get<GridControl>("GrdGameSummaryGroup");
                 InsertionRow insRow = main.Get<InsertionRow>("InsRowGameSummaryGroup");
                 GridJobs.AddGroup(main, "MnuItemAddGameSummaryGroup", insRow, strA);
@@ -184,7 +184,7 @@ namespace FootballClient.Tests
         {
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgOtherGameScores");
+                Operator.ShowTab(main, "TbpgOtherGameScores");
                 GridControl grid = main.Get<GridControl>("GrdOtherGames");
                 if (grid.DataRows.Count > 0)
                 {
@@ -239,7 +239,7 @@ namespace FootballClient.Tests
         {
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgOtherGameScores");
+                Operator.ShowTab(main, "TbpgOtherGameScores");
                 GridControl grid = main.Get<GridControl>("GrdOtherGames");
                 AddGame(main, "Lakeview Foxes", "9", "Harbor City Otters", "12", "4TH");
                 AddGame(main, "Springfield Hawks", "28", "Stonebridge Lynx", "31", "OT");

@@ -40,11 +40,6 @@ namespace FootballClient.Tests
             m_kept.Dispose();
         }
 
-        private static T Ctl<T>(Form frm, string strName) where T : Control
-        {
-            return (T)frm.Controls.Find(strName, true)[0];
-        }
-
         [Fact]
         public void PreferencesApplyToTheMainWindowAndSurviveARestart()
         {
@@ -56,14 +51,14 @@ namespace FootballClient.Tests
             {
                 MainWindow.Answer<FormPrefs>(true, f =>
                 {
-                    Ctl<NumericUpDown>(f, "UpdQuarter").Value = nQuarter;
-                    Ctl<NumericUpDown>(f, "UpdDowns").Value = nDowns;
-                    Ctl<CheckBox>(f, "ChkHoldBallOn").Checked = true;
-                    Ctl<NumericUpDown>(f, "UpdBallOnHold").Value = 2.5m;
-                    Ctl<CheckBox>(f, "ChkHoldDowns").Checked = false;
-                    Ctl<NumericUpDown>(f, "UpdDownsHold").Value = 4;
-                    Ctl<CheckBox>(f, "ChkToggleScorebar").Checked = bToggle;
-                    Ctl<CheckBox>(f, "ChkShowLogos").Checked = bLogos;
+                    Operator.Ctl<NumericUpDown>(f, "UpdQuarter").Value = nQuarter;
+                    Operator.Ctl<NumericUpDown>(f, "UpdDowns").Value = nDowns;
+                    Operator.Ctl<CheckBox>(f, "ChkHoldBallOn").Checked = true;
+                    Operator.Ctl<NumericUpDown>(f, "UpdBallOnHold").Value = 2.5m;
+                    Operator.Ctl<CheckBox>(f, "ChkHoldDowns").Checked = false;
+                    Operator.Ctl<NumericUpDown>(f, "UpdDownsHold").Value = 4;
+                    Operator.Ctl<CheckBox>(f, "ChkToggleScorebar").Checked = bToggle;
+                    Operator.Ctl<CheckBox>(f, "ChkShowLogos").Checked = bLogos;
                 });
                 main.Get<MenuItem>("menuItemPrefs").DoClick();
 
@@ -97,7 +92,7 @@ namespace FootballClient.Tests
                 using (MainWindow main = new MainWindow())
                 {
                     // typed without the separator the league paths are appended to
-                    MainWindow.Answer<FormPrefs>(true, f => Ctl<TextBox>(f, "TbxLeaguesFolder").Text = strFolder);
+                    MainWindow.Answer<FormPrefs>(true, f => Operator.Ctl<TextBox>(f, "TbxLeaguesFolder").Text = strFolder);
                     main.Get<MenuItem>("menuItemPrefs").DoClick();
 
                     Assert.Equal(new[] { "Bayport Gulls", "Cedar Falls Owls" }, main.Get<ComboBox>("comboBoxHTeam").Items.Cast<string>());
@@ -118,7 +113,7 @@ namespace FootballClient.Tests
                 int nTeams = main.Get<ComboBox>("comboBoxVTeam").Items.Count;
                 MainWindow.Answer<FormLeagueEditor>(true, f =>
                 {
-                    DataGridView grd = Ctl<DataGridView>(f, "GrdTeams");
+                    DataGridView grd = Operator.Ctl<DataGridView>(f, "GrdTeams");
                     // the league's teams, with their controllers
                     DataGridViewRow rowSpr = grd.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[2].Value == "SPR");
                     Assert.Equal(BLSoft.FootballController.ControllerNames[0], rowSpr.Cells[5].Value);
@@ -147,7 +142,7 @@ namespace FootballClient.Tests
                 string strController = BLSoft.FootballController.ControllerNames[0];
                 MainWindow.Answer<FormLeagueEditor>(true, f =>
                 {
-                    DataGridView grd = Ctl<DataGridView>(f, "GrdTeams");
+                    DataGridView grd = Operator.Ctl<DataGridView>(f, "GrdTeams");
                     grd.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[2].Value == "RIV").Cells[5].Value = strController;
                 });
                 main.Get<MenuItem>("menuItemLeagueEditor").DoClick();

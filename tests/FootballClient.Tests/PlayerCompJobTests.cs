@@ -14,14 +14,6 @@ namespace FootballClient.Tests
     /// </summary>
     internal static class GridJobs
     {
-        /// <summary>Brings a page of the main tabs to the front, as a click on its tab does.</summary>
-        public static void ShowTab(MainWindow main, string strPage)
-        {
-            TabControl tabs = main.Get<TabControl>("TabsMain");
-            tabs.SelectedIndex = tabs.TabPages.IndexOfKey(strPage);
-            MainWindow.Pump(50);
-        }
-
         /// <summary>Clicks an item of one of the grids' context menus.</summary>
         public static void ClickMenu(MainWindow main, string strItem)
         {
@@ -37,15 +29,6 @@ namespace FootballClient.Tests
             insRow.Cells["Name"].Value = strName;
             insRow.EndEdit();
             MainWindow.Pump(400);
-        }
-
-        /// <summary>Clicks into the row (puts it in edit), types the values and presses Enter.</summary>
-        public static void EditRow(DataRow row, params string[] astrFieldsAndValues)
-        {
-            row.Cells[astrFieldsAndValues[0]].EnterEdit();
-            for (int i = 0; i < astrFieldsAndValues.Length; i += 2)
-                row.Cells[astrFieldsAndValues[i]].Value = astrFieldsAndValues[i + 1];
-            row.EndEdit();
         }
 
         /// <summary>Escape in the current cell's editor, which drops the row's edit.</summary>
@@ -69,11 +52,6 @@ namespace FootballClient.Tests
             return null;
         }
 
-        /// <summary>A name no earlier run has used.</summary>
-        public static string NewName(string strPrefix)
-        {
-            return strPrefix + " " + DateTime.Now.Ticks;
-        }
     }
 
     /// <summary>
@@ -84,7 +62,7 @@ namespace FootballClient.Tests
     {
         private static void ShowComparison(MainWindow main, int nPlayers)
         {
-            GridJobs.ShowTab(main, "TbpgPlayerComps");
+            Operator.ShowTab(main, "TbpgPlayerComps");
             main.Get<TabControl>("TabsPlayerComp").SelectedIndex = nPlayers - 2;
             MainWindow.Pump(50);
         }
@@ -92,7 +70,7 @@ namespace FootballClient.Tests
         [Fact]
         public void TwoPlayerComparison_StatsAndInfoSent_GroupKeptInPlayerComp2()
         {
-            string strGroup = GridJobs.NewName("Passers");
+            string strGroup = Operator.Unique("Passers");
             using (MainWindow main = new MainWindow())
             {
                 ShowComparison(main, 2);
@@ -144,8 +122,8 @@ namespace FootballClient.Tests
         [Fact]
         public void GroupName_EmptyOrDuplicate_IsRefused()
         {
-            string strA = GridJobs.NewName("Rushers");
-            string strB = GridJobs.NewName("Receivers");
+            string strA = Operator.Unique("Rushers");
+            string strB = Operator.Unique("Receivers");
             using (MainWindow main = new MainWindow())
             {
                 ShowComparison(main, 3);
@@ -187,8 +165,8 @@ namespace FootballClient.Tests
         [Fact]
         public void Groups_RenameDeleteAndDeleteAll_ChangeGridAndFile()
         {
-            string strA = GridJobs.NewName("Kickers");
-            string strB = GridJobs.NewName("Punters");
+            string strA = Operator.Unique("Kickers");
+            string strB = Operator.Unique("Punters");
             using (MainWindow main = new MainWindow())
             {
                 ShowComparison(main, 5);
@@ -198,7 +176,7 @@ namespace FootballClient.Tests
                 GridJobs.AddGroup(main, "MnuItemPlyrCompAddGroup", insRow, strB);
 
                 GridJobs.ClickMenu(main, "MnuItemPlyrCompRenameGroup");
-                GridJobs.EditRow((DataRow)grid.CurrentRow, "Name", strB + " 2");
+                Operator.Type((DataRow)grid.CurrentRow, "Name", strB + " 2");
                 Assert.Contains("<GroupID>" + strB + " 2</GroupID>", File.ReadAllText(Globals.PlayerComp5File));
                 Assert.DoesNotContain("<GroupID>" + strB + "</GroupID>", File.ReadAllText(Globals.PlayerComp5File));
 

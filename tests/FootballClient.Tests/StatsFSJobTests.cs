@@ -31,10 +31,10 @@ namespace FootballClient.Tests
         [Fact]
         public void StatsFS_LayoutButtonsSendTheGroup_GroupKeptInFile()
         {
-            string strGroup = GridJobs.NewName("Passing");
+            string strGroup = Operator.Unique("Passing");
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgStatsFS");
+                Operator.ShowTab(main, "TbpgStatsFS");
                 GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", main.Get<InsertionRow>("InsRowStatsFSGroup"), strGroup);
                 main.Get<RadioButton>("RdoStatsFSPlayers").Checked = true;
                 main.Get<ComboBox>("CboStatsFSVTeam").SelectedItem = "Riverton Comets";
@@ -66,7 +66,7 @@ namespace FootballClient.Tests
 
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgStatsFS");
+                Operator.ShowTab(main, "TbpgStatsFS");
                 GridControl grid = main.Get<GridControl>("GrdStatsFSGroup");
                 grid.CurrentRow = GridJobs.FindRow(grid, strGroup);
                 Assert.True(main.Get<RadioButton>("RdoStatsFSPlayers").Checked);
@@ -81,11 +81,11 @@ namespace FootballClient.Tests
         [Fact]
         public void NameType_TeamsPickFromTheTeamList_PlayersGetButtons()
         {
-            string strGroup = GridJobs.NewName("Defense");
+            string strGroup = Operator.Unique("Defense");
             using (MainWindow main = new MainWindow())
             {
                 main.Get<ComboBox>("comboBoxHTeam").SelectedItem = "Springfield Hawks";
-                GridJobs.ShowTab(main, "TbpgStatsFS");
+                Operator.ShowTab(main, "TbpgStatsFS");
                 GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", main.Get<InsertionRow>("InsRowStatsFSGroup"), strGroup);
                 Button btnPlayer1 = main.Get<Button>("BtnStatsFSSetPlayer1");
                 ComboBox cboName1 = main.Get<ComboBox>("CboStatFSName1");
@@ -112,14 +112,14 @@ namespace FootballClient.Tests
         [Fact]
         public void GroupName_DuplicateRefused_BlankNotKept()
         {
-            string strGroup = GridJobs.NewName("Rushing");
+            string strGroup = Operator.Unique("Rushing");
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgStatsFS");
+                Operator.ShowTab(main, "TbpgStatsFS");
                 GridControl grid = main.Get<GridControl>("GrdStatsFSGroup");
                 InsertionRow insRow = main.Get<InsertionRow>("InsRowStatsFSGroup");
                 GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, strGroup);
-                GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, GridJobs.NewName("Receiving"));
+                GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, Operator.Unique("Receiving"));
                 int nRows = grid.DataRows.Count;
 
                 GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, strGroup);
@@ -137,18 +137,18 @@ namespace FootballClient.Tests
         [Fact]
         public void Groups_RenameDeleteAndDeleteAll_ChangeGridAndFile()
         {
-            string strA = GridJobs.NewName("Tackles");
-            string strB = GridJobs.NewName("Sacks");
+            string strA = Operator.Unique("Tackles");
+            string strB = Operator.Unique("Sacks");
             using (MainWindow main = new MainWindow())
             {
-                GridJobs.ShowTab(main, "TbpgStatsFS");
+                Operator.ShowTab(main, "TbpgStatsFS");
                 GridControl grid = main.Get<GridControl>("GrdStatsFSGroup");
                 InsertionRow insRow = main.Get<InsertionRow>("InsRowStatsFSGroup");
                 GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, strA);
                 GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, strB);
 
                 GridJobs.ClickMenu(main, "MnuItemRenameStatsFSGroup");
-                GridJobs.EditRow((DataRow)grid.CurrentRow, "Name", strB + " 2");
+                Operator.Type((DataRow)grid.CurrentRow, "Name", strB + " 2");
                 Assert.Contains("<GroupID>" + strB + " 2</GroupID>", File.ReadAllText(Globals.StatsFSFile));
                 Assert.DoesNotContain("<GroupID>" + strB + "</GroupID>", File.ReadAllText(Globals.StatsFSFile));
 
