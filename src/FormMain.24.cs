@@ -152,6 +152,38 @@ namespace FootballClient
 
         private void DataRowStatsFSGroup_EndingEdit(object sender, CancelEventArgs e)
         {
+            if (m_bIniting || m_bFillData) return;
+
+            if (sender is DataRow)
+            {
+                DataRow dr = (DataRow)sender;
+                object value = ((CellRow) dr).Cells["Name"].Value;
+                string sName = value != null ? ((string) value).Trim() : string.Empty;
+                // A blank name cancels the edit; a rename in progress is abandoned and the cell
+                // relocked.
+                if (sName.Length < 1)
+                {
+                    MessageBox.Show("Please enter a name for the Stats FS Group");
+                    e.Cancel = true;
+                    if (m_bRenameStatsFSGroup)
+                    {
+                        m_bRenameStatsFSGroup = false;
+                        m_strOldStatsFSGroup = string.Empty;
+                        ((GridElement)((CellRow)dr).Cells["Name"]).ReadOnly = true;
+                    }
+                    return;
+                }
+
+                // A rename is refused when findStatsFS already finds a group under the new name.
+                if (m_bRenameStatsFSGroup && findStatsFS(sName, m_lstStatsFSGroups) != null)
+                {
+                    MessageBox.Show("Cannot rename the Stats FS Group to '" + (string) value + "' because it conflicts with another Stats FS Group.");
+                    e.Cancel = true;
+                    m_bRenameStatsFSGroup = false;
+                    m_strOldStatsFSGroup = string.Empty;
+                    ((GridElement)((CellRow)dr).Cells["Name"]).ReadOnly = true;
+                }
+            }
         }
 
         private void DataRowStatsFSGroup_EditEnded(object sender, EventArgs e)

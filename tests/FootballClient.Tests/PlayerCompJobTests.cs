@@ -31,12 +31,12 @@ namespace FootballClient.Tests
             MainWindow.Pump(400);
         }
 
-        /// <summary>Escape in the current cell's editor, which drops the row's edit.</summary>
+        /// <summary>Escape in the current cell's editor (in the grid, for a locked cell), which drops the row's edit.</summary>
         public static void PressEscape(GridControl grid)
         {
             if (!grid.CurrentCell.IsBeingEdited)
                 grid.CurrentCell.EnterEdit();
-            Control editor = grid.Controls.Cast<Control>().First(c => c.Visible && !(c is ScrollBar));
+            Control editor = grid.Controls.Cast<Control>().FirstOrDefault(c => c.Visible && !(c is ScrollBar)) ?? grid;
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(editor, new object[] { new KeyEventArgs(Keys.Escape) });
         }

@@ -110,27 +110,53 @@ namespace FootballClient.Tests
         }
 
         [Fact]
-        public void GroupName_DuplicateRefused_BlankNotKept()
+        public void GroupName_DuplicateOrBlankRefused_RenameToAnotherGroupsNameRefused()
         {
-            string strGroup = Operator.Unique("Rushing");
+            string strA = Operator.Unique("Rushing");
+            string strB = Operator.Unique("Receiving");
             using (MainWindow main = new MainWindow())
             {
                 Operator.ShowTab(main, "TbpgStatsFS");
                 GridControl grid = main.Get<GridControl>("GrdStatsFSGroup");
                 InsertionRow insRow = main.Get<InsertionRow>("InsRowStatsFSGroup");
-                GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, strGroup);
-                GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, Operator.Unique("Receiving"));
+                TextBox tbxTitle = main.Get<TextBox>("TbxStatsFSTitle");
+                foreach (string strGroup in new[] { strA, strB })
+                {
+                    GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, strGroup);
+                    tbxTitle.Text = strGroup.ToUpper();
+                    main.Call("TbxStatsFS_Leave", tbxTitle, EventArgs.Empty);
+                }
                 int nRows = grid.DataRows.Count;
 
-                GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, strGroup);
+                GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, strA);
                 Assert.Equal(nRows, grid.DataRows.Count);
-                Assert.Same(GridJobs.FindRow(grid, strGroup), grid.CurrentRow);
+                Assert.Same(GridJobs.FindRow(grid, strA), grid.CurrentRow);
 
+                // a name of spaces only: refused with a message, the insert stays open until Escape
+                MainWindow.AnswerMessage("Please enter a name for the Stats FS Group", "OK");
                 GridJobs.AddGroup(main, "MnuItemAddStatsFSGroup", insRow, "   ");
-                Assert.False(main.Get<GroupBox>("GrpStatsFS").Enabled);
+                Assert.Equal(nRows, grid.DataRows.Count);
+                GridJobs.PressEscape(grid);
+
+                // renaming B to A's name, then to a blank name: each refused, B keeps its name
+                DataRow row = GridJobs.FindRow(grid, strB);
+                grid.CurrentRow = row;
+                foreach (string strMessage in new[] { "Cannot rename the Stats FS Group to '" + strA + "' because it conflicts", "Please enter a name" })
+                {
+                    GridJobs.ClickMenu(main, "MnuItemRenameStatsFSGroup");
+                    MainWindow.AnswerMessage(strMessage, "OK");
+                    row.Cells["Name"].Value = strMessage.StartsWith("Cannot") ? strA : " ";
+                    row.EndEdit();
+                    MainWindow.Pump(200);
+                    Assert.True(row.Cells["Name"].ReadOnly);
+                    GridJobs.PressEscape(grid);
+                    Assert.Equal(strB, row.Cells["Name"].Value);
+                }
+                Assert.Equal(strB.ToUpper(), tbxTitle.Text);
             }
             string strFile = File.ReadAllText(Globals.StatsFSFile);
-            Assert.Single(Regex.Matches(strFile, "<GroupID>" + strGroup + "</GroupID>").Cast<object>());
+            foreach (string strGroup in new[] { strA, strB })
+                Assert.Single(Regex.Matches(strFile, "<GroupID>" + strGroup + "</GroupID>(?:(?!<GroupID>)[\\s\\S])*<Title>" + strGroup.ToUpper() + "</Title>").Cast<object>());
             Assert.DoesNotContain("<GroupID>   </GroupID>", strFile);
         }
 
