@@ -372,5 +372,14 @@ namespace FootballClient
         private Player m_oPlayerInfoPlayer = null;                   // the player shown on the Player Info tab
         private int m_nMaxLineUp = 13;                               // rows in each line-up grid
 
+        // Mono 6.8's minor collection looks at the cards (512 bytes each) of a large object in
+        // 512-byte steps from the object's start, which need not lie on a card, so it can miss the
+        // card that holds the object's last bytes: a reference kept there to a new object (such as
+        // m_formShowPackets) was left pointing into the nursery once that object moved. Mono lays
+        // out references before other fields, so this keeps FormMain's last 512 bytes free of them.
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 512)]
+        private struct NoReferences { }
+        private NoReferences m_noReferencesAtTheEnd;
+
     }   // class FormMain
 }

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xceed.SmartUI;
@@ -135,6 +136,29 @@ namespace FootballClient.Tests
                     if (main.Get<CheckMenuItem>("checkMenuItemAutoPilot").Checked)
                         main.Get<CheckMenuItem>("checkMenuItemAutoPilot").DoClick();
                 }
+            }
+        }
+
+        [DllImport("__Internal")]
+        private static extern IntPtr mono_class_from_mono_type(IntPtr type);
+        [DllImport("__Internal")]
+        private static extern int mono_class_instance_size(IntPtr klass);
+        [DllImport("__Internal")]
+        private static extern int mono_field_get_offset(IntPtr field);
+
+        /// <summary>
+        /// Mono's minor collection can miss the card that holds the last bytes of a large object
+        /// (FormMain.Fields.cs): none of the main window's references, m_formShowPackets among
+        /// them, may lie in its last 512 bytes.
+        /// </summary>
+        [Fact]
+        public void ShowDataPackets_TheMainWindowKeepsItsReferencesOutOfItsLastCard()
+        {
+            int nSize = mono_class_instance_size(mono_class_from_mono_type(typeof(FormMain).TypeHandle.Value));
+            foreach (FieldInfo fi in typeof(FormMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+            {
+                if (!fi.FieldType.IsValueType)
+                    Assert.True(mono_field_get_offset(fi.FieldHandle.Value) + IntPtr.Size <= nSize - 512, fi.Name);
             }
         }
 
