@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xceed.Grid;
 using Xunit;
 
@@ -141,11 +141,11 @@ namespace FootballClient.Tests
                 // renaming B to A's name, then to a blank name: each refused, B keeps its name
                 DataRow row = GridJobs.FindRow(grid, strB);
                 grid.CurrentRow = row;
-                foreach (string strMessage in new[] { "Cannot rename the Stats FS Group to '" + strA + "' because it conflicts", "Please enter a name" })
+                foreach (string[] astrNameMessage in new[] { new[] { strA, "Cannot rename the Stats FS Group to '" + strA + "' because it conflicts" }, new[] { " ", "Please enter a name" } })
                 {
                     GridJobs.ClickMenu(main, "MnuItemRenameStatsFSGroup");
-                    MainWindow.AnswerMessage(strMessage, "OK");
-                    row.Cells["Name"].Value = strMessage.StartsWith("Cannot") ? strA : " ";
+                    MainWindow.AnswerMessage(astrNameMessage[1], "OK");
+                    row.Cells["Name"].Value = astrNameMessage[0];
                     row.EndEdit();
                     MainWindow.Pump(200);
                     Assert.True(row.Cells["Name"].ReadOnly);
@@ -154,10 +154,10 @@ namespace FootballClient.Tests
                 }
                 Assert.Equal(strB.ToUpper(), tbxTitle.Text);
             }
-            string strFile = File.ReadAllText(Globals.StatsFSFile);
+            XElement[] axGroups = XDocument.Load(Globals.StatsFSFile).Root.Elements().ToArray();
             foreach (string strGroup in new[] { strA, strB })
-                Assert.Single(Regex.Matches(strFile, "<GroupID>" + strGroup + "</GroupID>(?:(?!<GroupID>)[\\s\\S])*<Title>" + strGroup.ToUpper() + "</Title>").Cast<object>());
-            Assert.DoesNotContain("<GroupID>   </GroupID>", strFile);
+                Assert.Equal(strGroup.ToUpper(), (string)Assert.Single(axGroups, x => (string)x.Element("GroupID") == strGroup).Element("Title"));
+            Assert.DoesNotContain("<GroupID>   </GroupID>", File.ReadAllText(Globals.StatsFSFile));
         }
 
         [Fact]
