@@ -34,13 +34,14 @@ namespace FootballClient
             // is removed, so the file is never saved with the wrong entry missing.
             if (row.Index >= 0 && row.Index < gameSummaryGroup.GameSummaryList.Count)
             {
-                // The model entry is removed before the grid row. Ending the edit afterwards can
-                // raise EditEnded, and it must no longer find the deleted entry at this index.
-                gameSummaryGroup.GameSummaryList.RemoveAt(row.Index);
+                // The edit is ended before the model entry is removed. Ending it can raise
+                // EditEnded, which must still find the entry being edited at this index.
                 if (row.IsBeingEdited)
                 {
                     row.EndEdit();
                 }
+
+                gameSummaryGroup.GameSummaryList.RemoveAt(row.Index);
 
                 row.Remove();
                 saveGameSummaryGroupsToFile(Globals.GameSummaryGroupFile, m_lstGameSummaryGroups);
@@ -644,11 +645,12 @@ namespace FootballClient
 			// untouched.
 			if(row.Index >= 0 && row.Index < m_lstOtherGameScores.Count)
 			{
-                m_lstOtherGameScores.RemoveAt(row.Index);
 				if(row.IsBeingEdited)
 				{
 					row.EndEdit();
 				}
+
+                m_lstOtherGameScores.RemoveAt(row.Index);
 
 				row.Remove();
                 saveOtherGameScoresToFile(Globals.OtherGameScoresFile, m_lstOtherGameScores);

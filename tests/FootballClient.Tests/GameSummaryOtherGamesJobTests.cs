@@ -124,14 +124,19 @@ namespace FootballClient.Tests
                 AddSummaryRow(main, "FUMBLES", "0", "1");
                 AddSummaryRow(main, "PENALTIES", "5", "3");
 
-                // rows: Delete takes the current one, Delete All (after Yes) the rest
+                // rows: Delete takes the current one, also while its edit is open, and Delete
+                // All (after Yes) the rest
                 GridControl grdRows = main.Get<GridControl>("GrdGameSummary");
+                DataRow rowEdited = (DataRow)grdRows.CurrentRow;
+                rowEdited.Cells["Category"].EnterEdit();
+                rowEdited.Cells["Category"].Value = "PENALTY YARDS";
                 GridJobs.ClickMenu(main, "MnuItemDeleteGameSummary");
                 Assert.Equal(new[] { "FUMBLES", "SACKS" },
                     Enumerable.Range(0, grdRows.DataRows.Count).Select(i => (string)grdRows.DataRows[i].Cells["Category"].Value));
                 string strFile = File.ReadAllText(Globals.GameSummaryGroupFile);
                 Assert.Contains("<Category>FUMBLES</Category>", strFile);
                 Assert.DoesNotContain("<Category>PENALTIES</Category>", strFile);
+                Assert.DoesNotContain("PENALTY YARDS", strFile);
                 MainWindow.AnswerMessage("Delete all Game Summary for '" + strB + "'?", "Yes");
                 GridJobs.ClickMenu(main, "MnuItemDeleteAllGameSummary");
                 Assert.Equal(0, grdRows.DataRows.Count);
