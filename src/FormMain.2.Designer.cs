@@ -899,7 +899,7 @@ namespace FootballClient
             this.GrpStatsFSBtns.Controls.Add(this.BtnStatFS5x3On);
             this.GrpStatsFSBtns.Controls.Add(this.BtnStatFS5x2On);
             this.GrpStatsFSBtns.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.GrpStatsFSBtns.Location = new System.Drawing.Point(658, this.m_nMaxLineUp);
+            this.GrpStatsFSBtns.Location = new System.Drawing.Point(658, 12);
             this.GrpStatsFSBtns.Name = "GrpStatsFSBtns";
             this.GrpStatsFSBtns.Size = new System.Drawing.Size(222, 64);
             this.GrpStatsFSBtns.TabIndex = 86;
