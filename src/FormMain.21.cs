@@ -749,8 +749,8 @@ namespace FootballClient
 
             // Keys sent: Title1, Title2, Stats1..StatsN, and for each named stat "<name>_Value1"
             // and "<name>_Value2". Example: field 2 set to Yards with 85 and 120 gives
-            // Stats2=Yards, Yards_Value1=85, Yards_Value2=120. Stat names must differ across
-            // fields, since Add throws on a repeated key and this runs outside the try.
+            // Stats2=Yards, Yards_Value1=85, Yards_Value2=120. When a stat name repeats across
+            // fields, the values of the last such field are sent.
             Dictionary<string, string> dict = new Dictionary<string, string>();
             dict.Add("Title1", CboPInfoStatSlabTitle1.Text);
             dict.Add("Title2", CboPInfoStatSlabTitle2.Text);
@@ -762,8 +762,8 @@ namespace FootballClient
                 dict.Add(strIndex, strStats);
                 if (strStats.Length > 0)
                 {
-                    dict.Add(strStats + "_Value1", m_tbxPInfoStatsValues[i, 0].Text);
-                    dict.Add(strStats + "_Value2", m_tbxPInfoStatsValues[i, 1].Text);
+                    dict[strStats + "_Value1"] = m_tbxPInfoStatsValues[i, 0].Text;
+                    dict[strStats + "_Value2"] = m_tbxPInfoStatsValues[i, 1].Text;
                 }
             }
 
@@ -858,8 +858,8 @@ namespace FootballClient
                 dict.Add(strIndex, strStats);
                 if (strStats.Length > 0)
                 {
-                    dict.Add(strStats + "_Value1", m_tbxPInfoStatsValues[i, 0].Text);
-                    dict.Add(strStats + "_Value2", m_tbxPInfoStatsValues[i, 1].Text);
+                    dict[strStats + "_Value1"] = m_tbxPInfoStatsValues[i, 0].Text;
+                    dict[strStats + "_Value2"] = m_tbxPInfoStatsValues[i, 1].Text;
                 }
             }
 

@@ -222,6 +222,14 @@ namespace FootballClient.Tests
                         if (aPress.Length > 3)
                             Assert.Contains(aPress[3], astrCalls[0]);
                     }
+
+                    // a stat repeated in a later field is sent with that field's values
+                    main.Get<ComboBox>("CboPInfoStat2").Text = "YDS";
+                    main.Get<TextBox>("TbxPInfoStatValue2_1").Text = "45";
+                    Operator.ShowTab(main, "TbpgPSLBStats");
+                    foreach (string strButton in new[] { "BtnPInfoStatsL3On", "BtnPInfoStats3x2On", "BtnPInfoStatsFS4x1On" })
+                        Assert.Contains("[\"Stats1\", \"YDS\"], [\"YDS_Value1\", \"45\"], [\"YDS_Value2\", \"\"], [\"Stats2\", \"YDS\"]",
+                            Assert.Single(Operator.CallsOf(main, () => main.Get<Button>(strButton).PerformClick())));
                 }
 
                 Assert.Contains(strGroup, Operator.FileGroups(Globals.PlayerInfoFile));
