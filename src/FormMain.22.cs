@@ -44,14 +44,14 @@ namespace FootballClient
                 // Every field adds a "StatsN" key, numbered from 1, even when empty; only named
                 // fields add value keys. For example, field 1 "Yards" with 120 and 85 gives
                 // Stats1=Yards, Yards_Value1=120 and Yards_Value2=85, while an empty field 2 gives
-                // only Stats2="". Stat names must differ between fields, since Dictionary.Add
-                // throws on a repeated key.
+                // only Stats2="". A stat name repeated in a later field takes that field's
+                // values.
                 dictInfo.Add(strStatsKey, strStats);
 
                 if (strStats.Length > 0)
                 {
-                    dictInfo.Add(strStats + "_Value1", m_tbxPInfoStatsValues[nStatsNdx, 0].Text);
-                    dictInfo.Add(strStats + "_Value2", m_tbxPInfoStatsValues[nStatsNdx, 1].Text);
+                    dictInfo[strStats + "_Value1"] = m_tbxPInfoStatsValues[nStatsNdx, 0].Text;
+                    dictInfo[strStats + "_Value2"] = m_tbxPInfoStatsValues[nStatsNdx, 1].Text;
                 }
             }
 
