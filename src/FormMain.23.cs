@@ -409,7 +409,7 @@ namespace FootballClient
                 bMatched = false;
                 m_cboPlyrCompNames[nIndex, nPlayer].SelectedIndex = -1;
                 m_bPlayerCompPosSelfChange = true;
-                m_cboPlyrCompNums[nIndex, nPlayer].SelectedIndex = -1;
+                m_cboPlyrCompPos[nIndex, nPlayer].SelectedIndex = -1;
                 m_bPlayerCompPosSelfChange = false;
                 // Clearing an already empty selection raises no event, so the name handler is
                 // called directly. The Num flag keeps anything it triggers from re-entering this
