@@ -328,6 +328,7 @@ namespace FootballClient {
 				}
 			} catch(Exception e) {
 				string strErrMsg = e.Message;
+				ErrorLog.Log(ErrorLogType.Error, "Unable to save Player Comparison file '" + strFile + "'. Reason: " + strErrMsg);
 			}
 		}
 		/// <summary>
@@ -603,6 +604,7 @@ namespace FootballClient {
 				}
 			} catch(Exception e) {
 				string strErrMsg = e.Message;
+				ErrorLog.Log(ErrorLogType.Error, "Unable to save Fullscreen Stats file '" + strFile + "'. Reason: " + strErrMsg);
 			}
 		}
 	}
