@@ -696,15 +696,15 @@ namespace FootballClient
 			if( tsgInfo==null )return;
 			if( GrdTeamStats.CurrentRow==null )return;
 			DataRow dataRow = (DataRow)GrdTeamStats.CurrentRow;
-			// This relies on grid rows and TeamStatsList sharing positions. The list entry is
-			// removed before the grid row so both use the same index.
+			// This relies on grid rows and TeamStatsList sharing positions. The edit is ended
+			// first, so EditEnded still finds the entry being edited at this index.
 			if( dataRow.Index>=0 && dataRow.Index < tsgInfo.TeamStatsList.Count )
 			{
-				tsgInfo.TeamStatsList.RemoveAt(dataRow.Index);
 				if( dataRow.IsBeingEdited )
 				{
 					dataRow.EndEdit();
 				}
+				tsgInfo.TeamStatsList.RemoveAt(dataRow.Index);
 				dataRow.Remove();
 				saveTeamStatsGroupsToFile(Globals.TeamStatsGroupFile,m_lstTeamStatsGroups);
 			}

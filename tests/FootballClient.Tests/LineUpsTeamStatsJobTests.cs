@@ -197,7 +197,10 @@ namespace FootballClient.Tests
                     .Single(x => (string)x.Element("GroupID") == strSecond).Descendants("Category").Select(x => x.Value).ToArray();
                 Assert.Equal(new[] { "Sacks", "Penalties", "Punts" }, fileRows());
 
+                // a row is deleted also while its edit is open
                 grd.CurrentRow = grd.DataRows[1];
+                grd.DataRows[1].Cells["Category"].EnterEdit();
+                grd.DataRows[1].Cells["Category"].Value = "Penalty Yards";
                 main.Call("MnuItemDeleteTeamStats_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "Sacks", "Punts" }, Operator.Names(grd, "Category"));
                 Assert.Equal(new[] { "Sacks", "Punts" }, fileRows());
