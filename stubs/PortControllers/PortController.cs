@@ -49,7 +49,7 @@ namespace SciCom
         /// </summary>
         public event EventHandler OnDataReceived;
 
-        // Designer settings (FormMain.3.Designer.cs), kept but not applied: Open's arguments set the line.
+        // Designer settings (FormMain.Layout.HomePlayerKeysAndContextMenus.cs), kept but not applied: Open's arguments set the line.
         public int BaudRate { get; set; }
         public bool Break { get; set; }
         public short DataBits { get; set; }
