@@ -98,7 +98,7 @@ namespace FootballClient
 			this.label279.Location = new Point(10, 243);
 			this.label279.Name = "label279";
 			this.label279.Size = new Size(42, 13);
-			this.label279.TabIndex = this.m_nMaxLineUp;
+			this.label279.TabIndex = 13;
 			this.label279.Text = "Subtitle";
 			this.GrpPlyrComp5Info.Controls.Add(this.BtnPlyrComp5Info5On);
 			this.GrpPlyrComp5Info.Controls.Add(this.BtnPlyrComp5Info3On);
@@ -341,7 +341,7 @@ namespace FootballClient
 			this.label261.ForeColor = Color.Black;
 			this.label261.Location = new Point(114, 78);
 			this.label261.Name = "label261";
-			this.label261.Size = new Size(10, this.m_nMaxLineUp);
+			this.label261.Size = new Size(10, 13);
 			this.label261.TabIndex = 6;
 			this.label261.Text = "#";
 			this.label262.AutoSize = true;
@@ -349,7 +349,7 @@ namespace FootballClient
 			this.label262.ForeColor = Color.Black;
 			this.label262.Location = new Point(6, 25);
 			this.label262.Name = "label262";
-			this.label262.Size = new Size(28, this.m_nMaxLineUp);
+			this.label262.Size = new Size(28, 13);
 			this.label262.TabIndex = 0;
 			this.label262.Text = "Team";
 			this.label263.AutoSize = true;
@@ -357,7 +357,7 @@ namespace FootballClient
 			this.label263.ForeColor = Color.Black;
 			this.label263.Location = new Point(4, 52);
 			this.label263.Name = "label263";
-			this.label263.Size = new Size(30, this.m_nMaxLineUp);
+			this.label263.Size = new Size(30, 13);
 			this.label263.TabIndex = 2;
 			this.label263.Text = "Name";
 			this.label264.AutoSize = true;
@@ -365,7 +365,7 @@ namespace FootballClient
 			this.label264.ForeColor = Color.Black;
 			this.label264.Location = new Point(13, 78);
 			this.label264.Name = "label264";
-			this.label264.Size = new Size(21, this.m_nMaxLineUp);
+			this.label264.Size = new Size(21, 13);
 			this.label264.TabIndex = 4;
 			this.label264.Text = "Pos";
 			this.label265.AutoSize = true;
@@ -373,7 +373,7 @@ namespace FootballClient
 			this.label265.ForeColor = Color.Black;
 			this.label265.Location = new Point(3, 104);
 			this.label265.Name = "label265";
-			this.label265.Size = new Size(31, this.m_nMaxLineUp);
+			this.label265.Size = new Size(31, 13);
 			this.label265.TabIndex = 8;
 			this.label265.Text = "Image";
 			this.GrdPlyrComp5.BackColor = Color.Silver;
@@ -439,7 +439,7 @@ namespace FootballClient
 			this.TbpgGameSummary.Name = "TbpgGameSummary";
 			this.TbpgGameSummary.Padding = new Padding(3);
 			this.TbpgGameSummary.Size = new Size(1142, 486);
-			this.TbpgGameSummary.TabIndex = this.m_nMaxLineUp;
+			this.TbpgGameSummary.TabIndex = 13;
 			this.TbpgGameSummary.Text = "Game Summary";
 			this.TbpgGameSummary.UseVisualStyleBackColor = true;
 			this.GrpGameSummary.Controls.Add(this.TbxGameSummaryTitle);

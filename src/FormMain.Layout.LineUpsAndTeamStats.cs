@@ -440,7 +440,7 @@ namespace FootballClient
             this.BtnVSpecialsOn.Location = new System.Drawing.Point(624, 341);
             this.BtnVSpecialsOn.Name = "BtnVSpecialsOn";
             this.BtnVSpecialsOn.Size = new System.Drawing.Size(166, 35);
-            this.BtnVSpecialsOn.TabIndex = m_nMaxLineUp;
+            this.BtnVSpecialsOn.TabIndex = 13;
             this.BtnVSpecialsOn.TabStop = false;
             this.BtnVSpecialsOn.Text = "Specials On";
             this.BtnVSpecialsOn.UseVisualStyleBackColor = false;

@@ -514,7 +514,7 @@ namespace FootballClient
             this.TabsPlayerSlab.Name = "TabsPlayerSlab";
             this.TabsPlayerSlab.SelectedIndex = 0;
             this.TabsPlayerSlab.Size = new System.Drawing.Size(874, 354);
-            this.TabsPlayerSlab.TabIndex = m_nMaxLineUp;
+            this.TabsPlayerSlab.TabIndex = 13;
             // 
             // TbpgPSLBStats
             // 
@@ -587,7 +587,7 @@ namespace FootballClient
             this.TbxPInfoStatFSSubtitle.BackColor = System.Drawing.Color.Black;
             this.TbxPInfoStatFSSubtitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TbxPInfoStatFSSubtitle.ForeColor = System.Drawing.Color.GreenYellow;
-            this.TbxPInfoStatFSSubtitle.Location = new System.Drawing.Point(m_nMaxLineUp, 264);
+            this.TbxPInfoStatFSSubtitle.Location = new System.Drawing.Point(13, 264);
             this.TbxPInfoStatFSSubtitle.Name = "TbxPInfoStatFSSubtitle";
             this.TbxPInfoStatFSSubtitle.Size = new System.Drawing.Size(242, 22);
             this.TbxPInfoStatFSSubtitle.TabIndex = 8;
@@ -599,7 +599,7 @@ namespace FootballClient
             this.TbxPInfoStatFSTitle.BackColor = System.Drawing.Color.Black;
             this.TbxPInfoStatFSTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TbxPInfoStatFSTitle.ForeColor = System.Drawing.Color.GreenYellow;
-            this.TbxPInfoStatFSTitle.Location = new System.Drawing.Point(m_nMaxLineUp, 227);
+            this.TbxPInfoStatFSTitle.Location = new System.Drawing.Point(13, 227);
             this.TbxPInfoStatFSTitle.Name = "TbxPInfoStatFSTitle";
             this.TbxPInfoStatFSTitle.Size = new System.Drawing.Size(242, 22);
             this.TbxPInfoStatFSTitle.TabIndex = 6;
@@ -732,7 +732,7 @@ namespace FootballClient
             this.label133.ForeColor = System.Drawing.Color.Black;
             this.label133.Location = new System.Drawing.Point(429, 312);
             this.label133.Name = "label133";
-            this.label133.Size = new System.Drawing.Size(113, m_nMaxLineUp);
+            this.label133.Size = new System.Drawing.Size(113, 13);
             this.label133.TabIndex = 37;
             this.label133.Text = "* used for L3 and Slabs/FS";
             // 

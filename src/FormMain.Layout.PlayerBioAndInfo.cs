@@ -154,7 +154,7 @@ namespace FootballClient
             this.TbxPInfoStatValue2_2.Location = new System.Drawing.Point(258, 89);
             this.TbxPInfoStatValue2_2.Name = "TbxPInfoStatValue2_2";
             this.TbxPInfoStatValue2_2.Size = new System.Drawing.Size(110, 22);
-            this.TbxPInfoStatValue2_2.TabIndex = m_nMaxLineUp;
+            this.TbxPInfoStatValue2_2.TabIndex = 13;
             this.TbxPInfoStatValue2_2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             this.TbxPInfoStatValue2_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
 
@@ -326,7 +326,7 @@ namespace FootballClient
             this.label134.ForeColor = System.Drawing.Color.Black;
             this.label134.Location = new System.Drawing.Point(444, 312);
             this.label134.Name = "label134";
-            this.label134.Size = new System.Drawing.Size(113, m_nMaxLineUp);
+            this.label134.Size = new System.Drawing.Size(113, 13);
             this.label134.TabIndex = 28;
             this.label134.Text = "* used for L3 and Slabs/FS";
 
@@ -458,7 +458,7 @@ namespace FootballClient
             this.label130.Location = new System.Drawing.Point(183, 46);
             this.label130.Name = "label130";
             this.label130.Size = new System.Drawing.Size(34, 13);
-            this.label130.TabIndex = m_nMaxLineUp;
+            this.label130.TabIndex = 13;
             this.label130.Text = "Info 2";
 
             // 
@@ -751,7 +751,7 @@ namespace FootballClient
             this.label135.ForeColor = System.Drawing.Color.Black;
             this.label135.Location = new System.Drawing.Point(451, 312);
             this.label135.Name = "label135";
-            this.label135.Size = new System.Drawing.Size(98, m_nMaxLineUp);
+            this.label135.Size = new System.Drawing.Size(98, 13);
             this.label135.TabIndex = 16;
             this.label135.Text = "* used for L3 and Slabs";
 
@@ -912,7 +912,7 @@ namespace FootballClient
             this.CboPInfoInfoSponsor.Location = new System.Drawing.Point(133, 264);
             this.CboPInfoInfoSponsor.Name = "CboPInfoInfoSponsor";
             this.CboPInfoInfoSponsor.Size = new System.Drawing.Size(178, 24);
-            this.CboPInfoInfoSponsor.TabIndex = m_nMaxLineUp;
+            this.CboPInfoInfoSponsor.TabIndex = 13;
             this.CboPInfoInfoSponsor.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             this.CboPInfoInfoSponsor.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
 

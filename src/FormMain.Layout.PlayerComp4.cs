@@ -120,7 +120,7 @@ namespace FootballClient
             label166.Location = new Point(445, 177);
             label166.Name = "label166";
             label166.Size = new Size(46, 13);
-            label166.TabIndex = m_nMaxLineUp;
+            label166.TabIndex = 13;
             label166.Text = "Sponsor";
             TbxPlyrComp3Info1.BackColor = Color.Black;
             TbxPlyrComp3Info1.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -327,7 +327,7 @@ namespace FootballClient
             label224.ForeColor = Color.Black;
             label224.Location = new Point(6, 26);
             label224.Name = "label224";
-            label224.Size = new Size(28, m_nMaxLineUp);
+            label224.Size = new Size(28, 13);
             label224.TabIndex = 0;
             label224.Text = "Team";
             label225.AutoSize = true;
@@ -335,7 +335,7 @@ namespace FootballClient
             label225.ForeColor = Color.Black;
             label225.Location = new Point(4, 61);
             label225.Name = "label225";
-            label225.Size = new Size(30, m_nMaxLineUp);
+            label225.Size = new Size(30, 13);
             label225.TabIndex = 2;
             label225.Text = "Name";
             label226.AutoSize = true;
@@ -343,7 +343,7 @@ namespace FootballClient
             label226.ForeColor = Color.Black;
             label226.Location = new Point(13, 96);
             label226.Name = "label226";
-            label226.Size = new Size(21, m_nMaxLineUp);
+            label226.Size = new Size(21, 13);
             label226.TabIndex = 4;
             label226.Text = "Pos";
             label227.AutoSize = true;
@@ -351,7 +351,7 @@ namespace FootballClient
             label227.ForeColor = Color.Black;
             label227.Location = new Point(145, 96);
             label227.Name = "label227";
-            label227.Size = new Size(10, m_nMaxLineUp);
+            label227.Size = new Size(10, 13);
             label227.TabIndex = 6;
             label227.Text = "#";
             label228.AutoSize = true;
@@ -359,7 +359,7 @@ namespace FootballClient
             label228.ForeColor = Color.Black;
             label228.Location = new Point(3, 130);
             label228.Name = "label228";
-            label228.Size = new Size(31, m_nMaxLineUp);
+            label228.Size = new Size(31, 13);
             label228.TabIndex = 8;
             label228.Text = "Image";
             GrpPlyrComp4_3.Controls.Add(CboPlyrComp4Team3);
@@ -447,7 +447,7 @@ namespace FootballClient
             label194.ForeColor = Color.Black;
             label194.Location = new Point(6, 26);
             label194.Name = "label194";
-            label194.Size = new Size(28, m_nMaxLineUp);
+            label194.Size = new Size(28, 13);
             label194.TabIndex = 0;
             label194.Text = "Team";
             label195.AutoSize = true;
@@ -455,7 +455,7 @@ namespace FootballClient
             label195.ForeColor = Color.Black;
             label195.Location = new Point(4, 61);
             label195.Name = "label195";
-            label195.Size = new Size(30, m_nMaxLineUp);
+            label195.Size = new Size(30, 13);
             label195.TabIndex = 2;
             label195.Text = "Name";
             label196.AutoSize = true;
@@ -463,7 +463,7 @@ namespace FootballClient
             label196.ForeColor = Color.Black;
             label196.Location = new Point(13, 96);
             label196.Name = "label196";
-            label196.Size = new Size(21, m_nMaxLineUp);
+            label196.Size = new Size(21, 13);
             label196.TabIndex = 4;
             label196.Text = "Pos";
             label197.AutoSize = true;
@@ -471,7 +471,7 @@ namespace FootballClient
             label197.ForeColor = Color.Black;
             label197.Location = new Point(145, 96);
             label197.Name = "label197";
-            label197.Size = new Size(10, m_nMaxLineUp);
+            label197.Size = new Size(10, 13);
             label197.TabIndex = 6;
             label197.Text = "#";
             label198.AutoSize = true;
@@ -479,7 +479,7 @@ namespace FootballClient
             label198.ForeColor = Color.Black;
             label198.Location = new Point(3, 130);
             label198.Name = "label198";
-            label198.Size = new Size(31, m_nMaxLineUp);
+            label198.Size = new Size(31, 13);
             label198.TabIndex = 8;
             label198.Text = "Image";
             GrpPlyrComp4_2.Controls.Add(CboPlyrComp4Team2);
@@ -567,7 +567,7 @@ namespace FootballClient
             label199.ForeColor = Color.Black;
             label199.Location = new Point(6, 26);
             label199.Name = "label199";
-            label199.Size = new Size(28, m_nMaxLineUp);
+            label199.Size = new Size(28, 13);
             label199.TabIndex = 0;
             label199.Text = "Team";
             label200.AutoSize = true;
@@ -575,7 +575,7 @@ namespace FootballClient
             label200.ForeColor = Color.Black;
             label200.Location = new Point(4, 61);
             label200.Name = "label200";
-            label200.Size = new Size(30, m_nMaxLineUp);
+            label200.Size = new Size(30, 13);
             label200.TabIndex = 2;
             label200.Text = "Name";
             label201.AutoSize = true;
@@ -583,7 +583,7 @@ namespace FootballClient
             label201.ForeColor = Color.Black;
             label201.Location = new Point(13, 96);
             label201.Name = "label201";
-            label201.Size = new Size(21, m_nMaxLineUp);
+            label201.Size = new Size(21, 13);
             label201.TabIndex = 4;
             label201.Text = "Pos";
             label202.AutoSize = true;
@@ -591,7 +591,7 @@ namespace FootballClient
             label202.ForeColor = Color.Black;
             label202.Location = new Point(145, 96);
             label202.Name = "label202";
-            label202.Size = new Size(10, m_nMaxLineUp);
+            label202.Size = new Size(10, 13);
             label202.TabIndex = 6;
             label202.Text = "#";
             label203.AutoSize = true;
@@ -599,7 +599,7 @@ namespace FootballClient
             label203.ForeColor = Color.Black;
             label203.Location = new Point(3, 130);
             label203.Name = "label203";
-            label203.Size = new Size(31, m_nMaxLineUp);
+            label203.Size = new Size(31, 13);
             label203.TabIndex = 8;
             label203.Text = "Image";
             TabsPlyrComp4.Controls.Add(TbpgPlyrComp4Stats);

@@ -185,7 +185,7 @@ private void InitializeComponentPart10() {
 			this.label211.Location = new System.Drawing.Point(20, 88);
 			this.label211.Name = "label211";
 			this.label211.Size = new System.Drawing.Size(32, 13);
-			this.label211.TabIndex = m_nMaxLineUp;
+			this.label211.TabIndex = 13;
 			this.label211.Text = "Stat3";
 			this.label212.AutoSize = true;
 			this.label212.ForeColor = System.Drawing.Color.Black;
@@ -330,7 +330,7 @@ private void InitializeComponentPart10() {
 			this.label217.Location = new System.Drawing.Point(445, 177);
 			this.label217.Name = "label217";
 			this.label217.Size = new System.Drawing.Size(46, 13);
-			this.label217.TabIndex = m_nMaxLineUp;
+			this.label217.TabIndex = 13;
 			this.label217.Text = "Sponsor";
 			this.TbxPlyrComp4Info1.BackColor = System.Drawing.Color.Black;
 			this.TbxPlyrComp4Info1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -470,7 +470,7 @@ private void InitializeComponentPart10() {
 			this.label219.ForeColor = System.Drawing.Color.Black;
 			this.label219.Location = new System.Drawing.Point(145, 96);
 			this.label219.Name = "label219";
-			this.label219.Size = new System.Drawing.Size(10, m_nMaxLineUp);
+			this.label219.Size = new System.Drawing.Size(10, 13);
 			this.label219.TabIndex = 6;
 			this.label219.Text = "#";
 			this.label220.AutoSize = true;
@@ -478,7 +478,7 @@ private void InitializeComponentPart10() {
 			this.label220.ForeColor = System.Drawing.Color.Black;
 			this.label220.Location = new System.Drawing.Point(6, 25);
 			this.label220.Name = "label220";
-			this.label220.Size = new System.Drawing.Size(28, m_nMaxLineUp);
+			this.label220.Size = new System.Drawing.Size(28, 13);
 			this.label220.TabIndex = 0;
 			this.label220.Text = "Team";
 			this.label221.AutoSize = true;
@@ -486,7 +486,7 @@ private void InitializeComponentPart10() {
 			this.label221.ForeColor = System.Drawing.Color.Black;
 			this.label221.Location = new System.Drawing.Point(4, 61);
 			this.label221.Name = "label221";
-			this.label221.Size = new System.Drawing.Size(30, m_nMaxLineUp);
+			this.label221.Size = new System.Drawing.Size(30, 13);
 			this.label221.TabIndex = 2;
 			this.label221.Text = "Name";
 			this.label222.AutoSize = true;
@@ -494,7 +494,7 @@ private void InitializeComponentPart10() {
 			this.label222.ForeColor = System.Drawing.Color.Black;
 			this.label222.Location = new System.Drawing.Point(13, 96);
 			this.label222.Name = "label222";
-			this.label222.Size = new System.Drawing.Size(21, m_nMaxLineUp);
+			this.label222.Size = new System.Drawing.Size(21, 13);
 			this.label222.TabIndex = 4;
 			this.label222.Text = "Pos";
 			this.label223.AutoSize = true;
@@ -502,7 +502,7 @@ private void InitializeComponentPart10() {
 			this.label223.ForeColor = System.Drawing.Color.Black;
 			this.label223.Location = new System.Drawing.Point(3, 130);
 			this.label223.Name = "label223";
-			this.label223.Size = new System.Drawing.Size(31, m_nMaxLineUp);
+			this.label223.Size = new System.Drawing.Size(31, 13);
 			this.label223.TabIndex = 8;
 			this.label223.Text = "Image";
 			this.GrdPlyrComp4.BackColor = System.Drawing.Color.Silver;
@@ -658,7 +658,7 @@ private void InitializeComponentPart10() {
 			this.label266.ForeColor = System.Drawing.Color.Black;
 			this.label266.Location = new System.Drawing.Point(6, 26);
 			this.label266.Name = "label266";
-			this.label266.Size = new System.Drawing.Size(28, m_nMaxLineUp);
+			this.label266.Size = new System.Drawing.Size(28, 13);
 			this.label266.TabIndex = 0;
 			this.label266.Text = "Team";
 			this.label267.AutoSize = true;
@@ -666,7 +666,7 @@ private void InitializeComponentPart10() {
 			this.label267.ForeColor = System.Drawing.Color.Black;
 			this.label267.Location = new System.Drawing.Point(4, 52);
 			this.label267.Name = "label267";
-			this.label267.Size = new System.Drawing.Size(30, m_nMaxLineUp);
+			this.label267.Size = new System.Drawing.Size(30, 13);
 			this.label267.TabIndex = 2;
 			this.label267.Text = "Name";
 			this.label268.AutoSize = true;
@@ -674,7 +674,7 @@ private void InitializeComponentPart10() {
 			this.label268.ForeColor = System.Drawing.Color.Black;
 			this.label268.Location = new System.Drawing.Point(13, 78);
 			this.label268.Name = "label268";
-			this.label268.Size = new System.Drawing.Size(21, m_nMaxLineUp);
+			this.label268.Size = new System.Drawing.Size(21, 13);
 			this.label268.TabIndex = 4;
 			this.label268.Text = "Pos";
 			this.label269.AutoSize = true;
@@ -682,7 +682,7 @@ private void InitializeComponentPart10() {
 			this.label269.ForeColor = System.Drawing.Color.Black;
 			this.label269.Location = new System.Drawing.Point(114, 78);
 			this.label269.Name = "label269";
-			this.label269.Size = new System.Drawing.Size(10, m_nMaxLineUp);
+			this.label269.Size = new System.Drawing.Size(10, 13);
 			this.label269.TabIndex = 6;
 			this.label269.Text = "#";
 			this.label270.AutoSize = true;
@@ -690,7 +690,7 @@ private void InitializeComponentPart10() {
 			this.label270.ForeColor = System.Drawing.Color.Black;
 			this.label270.Location = new System.Drawing.Point(3, 104);
 			this.label270.Name = "label270";
-			this.label270.Size = new System.Drawing.Size(31, m_nMaxLineUp);
+			this.label270.Size = new System.Drawing.Size(31, 13);
 			this.label270.TabIndex = 8;
 			this.label270.Text = "Image";
 			this.GrpPlyrComp5_4.Controls.Add(this.CboPlyrComp5Team4);

@@ -20,7 +20,7 @@ namespace FootballClient
             this.label230.ForeColor = Color.Black;
             this.label230.Location = new System.Drawing.Point(6, 26);
             this.label230.Name = "label230";
-            this.label230.Size = new System.Drawing.Size(28, m_nMaxLineUp);
+            this.label230.Size = new System.Drawing.Size(28, 13);
             this.label230.TabIndex = 0;
             this.label230.Text = "Team";
             // 
@@ -31,7 +31,7 @@ namespace FootballClient
             this.label231.ForeColor = Color.Black;
             this.label231.Location = new System.Drawing.Point(4, 52);
             this.label231.Name = "label231";
-            this.label231.Size = new System.Drawing.Size(30, m_nMaxLineUp);
+            this.label231.Size = new System.Drawing.Size(30, 13);
             this.label231.TabIndex = 2;
             this.label231.Text = "Name";
             // 
@@ -42,7 +42,7 @@ namespace FootballClient
             this.label232.ForeColor = Color.Black;
             this.label232.Location = new System.Drawing.Point(13, 78);
             this.label232.Name = "label232";
-            this.label232.Size = new System.Drawing.Size(21, m_nMaxLineUp);
+            this.label232.Size = new System.Drawing.Size(21, 13);
             this.label232.TabIndex = 4;
             this.label232.Text = "Pos";
             // 
@@ -53,7 +53,7 @@ namespace FootballClient
             this.label233.ForeColor = Color.Black;
             this.label233.Location = new System.Drawing.Point(114, 78);
             this.label233.Name = "label233";
-            this.label233.Size = new System.Drawing.Size(10, m_nMaxLineUp);
+            this.label233.Size = new System.Drawing.Size(10, 13);
             this.label233.TabIndex = 6;
             this.label233.Text = "#";
             // 
@@ -64,7 +64,7 @@ namespace FootballClient
             this.label234.ForeColor = Color.Black;
             this.label234.Location = new System.Drawing.Point(3, 104);
             this.label234.Name = "label234";
-            this.label234.Size = new System.Drawing.Size(31, m_nMaxLineUp);
+            this.label234.Size = new System.Drawing.Size(31, 13);
             this.label234.TabIndex = 8;
             this.label234.Text = "Image";
             // 
@@ -173,7 +173,7 @@ namespace FootballClient
             this.label235.ForeColor = Color.Black;
             this.label235.Location = new System.Drawing.Point(6, 26);
             this.label235.Name = "label235";
-            this.label235.Size = new System.Drawing.Size(28, m_nMaxLineUp);
+            this.label235.Size = new System.Drawing.Size(28, 13);
             this.label235.TabIndex = 0;
             this.label235.Text = "Team";
             // 
@@ -184,7 +184,7 @@ namespace FootballClient
             this.label236.ForeColor = Color.Black;
             this.label236.Location = new System.Drawing.Point(4, 52);
             this.label236.Name = "label236";
-            this.label236.Size = new System.Drawing.Size(30, m_nMaxLineUp);
+            this.label236.Size = new System.Drawing.Size(30, 13);
             this.label236.TabIndex = 2;
             this.label236.Text = "Name";
             // 
@@ -195,7 +195,7 @@ namespace FootballClient
             this.label237.ForeColor = Color.Black;
             this.label237.Location = new System.Drawing.Point(13, 78);
             this.label237.Name = "label237";
-            this.label237.Size = new System.Drawing.Size(21, m_nMaxLineUp);
+            this.label237.Size = new System.Drawing.Size(21, 13);
             this.label237.TabIndex = 4;
             this.label237.Text = "Pos";
             // 
@@ -206,7 +206,7 @@ namespace FootballClient
             this.label238.ForeColor = Color.Black;
             this.label238.Location = new System.Drawing.Point(114, 78);
             this.label238.Name = "label238";
-            this.label238.Size = new System.Drawing.Size(10, m_nMaxLineUp);
+            this.label238.Size = new System.Drawing.Size(10, 13);
             this.label238.TabIndex = 6;
             this.label238.Text = "#";
             // 
@@ -217,7 +217,7 @@ namespace FootballClient
             this.label239.ForeColor = Color.Black;
             this.label239.Location = new System.Drawing.Point(3, 104);
             this.label239.Name = "label239";
-            this.label239.Size = new System.Drawing.Size(31, m_nMaxLineUp);
+            this.label239.Size = new System.Drawing.Size(31, 13);
             this.label239.TabIndex = 8;
             this.label239.Text = "Image";
             // 
@@ -326,7 +326,7 @@ namespace FootballClient
             this.label240.ForeColor = Color.Black;
             this.label240.Location = new System.Drawing.Point(6, 26);
             this.label240.Name = "label240";
-            this.label240.Size = new System.Drawing.Size(28, m_nMaxLineUp);
+            this.label240.Size = new System.Drawing.Size(28, 13);
             this.label240.TabIndex = 0;
             this.label240.Text = "Team";
             // 
@@ -337,7 +337,7 @@ namespace FootballClient
             this.label241.ForeColor = Color.Black;
             this.label241.Location = new System.Drawing.Point(4, 52);
             this.label241.Name = "label241";
-            this.label241.Size = new System.Drawing.Size(30, m_nMaxLineUp);
+            this.label241.Size = new System.Drawing.Size(30, 13);
             this.label241.TabIndex = 2;
             this.label241.Text = "Name";
             // 
@@ -348,7 +348,7 @@ namespace FootballClient
             this.label242.ForeColor = Color.Black;
             this.label242.Location = new System.Drawing.Point(13, 78);
             this.label242.Name = "label242";
-            this.label242.Size = new System.Drawing.Size(21, m_nMaxLineUp);
+            this.label242.Size = new System.Drawing.Size(21, 13);
             this.label242.TabIndex = 4;
             this.label242.Text = "Pos";
             // 
@@ -359,7 +359,7 @@ namespace FootballClient
             this.label243.ForeColor = Color.Black;
             this.label243.Location = new System.Drawing.Point(114, 78);
             this.label243.Name = "label243";
-            this.label243.Size = new System.Drawing.Size(10, m_nMaxLineUp);
+            this.label243.Size = new System.Drawing.Size(10, 13);
             this.label243.TabIndex = 6;
             this.label243.Text = "#";
             // 
@@ -370,7 +370,7 @@ namespace FootballClient
             this.label244.ForeColor = Color.Black;
             this.label244.Location = new System.Drawing.Point(3, 104);
             this.label244.Name = "label244";
-            this.label244.Size = new System.Drawing.Size(31, m_nMaxLineUp);
+            this.label244.Size = new System.Drawing.Size(31, 13);
             this.label244.TabIndex = 8;
             this.label244.Text = "Image";
             // 
@@ -624,7 +624,7 @@ namespace FootballClient
             this.TbxPlyrComp5Stat2P4.Location = new System.Drawing.Point(506, 52);
             this.TbxPlyrComp5Stat2P4.Name = "TbxPlyrComp5Stat2P4";
             this.TbxPlyrComp5Stat2P4.Size = new System.Drawing.Size(104, 22);
-            this.TbxPlyrComp5Stat2P4.TabIndex = m_nMaxLineUp;
+            this.TbxPlyrComp5Stat2P4.TabIndex = 13;
             this.TbxPlyrComp5Stat2P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat2P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 

@@ -724,7 +724,7 @@ namespace FootballClient
             this.CboBugSponsor.Location = new System.Drawing.Point(503, 395);
             this.CboBugSponsor.Name = "CboBugSponsor";
             this.CboBugSponsor.Size = new System.Drawing.Size(160, 24);
-            this.CboBugSponsor.TabIndex = m_nMaxLineUp;
+            this.CboBugSponsor.TabIndex = 13;
             this.CboBugSponsor.SelectedIndexChanged += new System.EventHandler(this.CboBugSponsor_SelectedIndexChanged);
             // 
             // TbxEventTitle
@@ -1036,7 +1036,7 @@ namespace FootballClient
             //
             this.label282.AutoSize = true;
             this.label282.ForeColor = System.Drawing.Color.Black;
-            this.label282.Location = new System.Drawing.Point(m_nMaxLineUp, 33);
+            this.label282.Location = new System.Drawing.Point(13, 33);
             this.label282.Name = "label282";
             this.label282.Size = new System.Drawing.Size(35, 13);
             this.label282.TabIndex = 111;
@@ -1123,7 +1123,7 @@ namespace FootballClient
             this.BtnTitleOn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.BtnTitleOn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BtnTitleOn.ForeColor = System.Drawing.Color.Black;
-            this.BtnTitleOn.Location = new System.Drawing.Point(m_nMaxLineUp, 146);
+            this.BtnTitleOn.Location = new System.Drawing.Point(13, 146);
             this.BtnTitleOn.Name = "BtnTitleOn";
             this.BtnTitleOn.Size = new System.Drawing.Size(166, 35);
             this.BtnTitleOn.TabIndex = 9;
