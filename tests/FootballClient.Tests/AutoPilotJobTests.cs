@@ -48,7 +48,7 @@ namespace FootballClient.Tests
     }
 
     /// <summary>
-    /// Job 7 (issue 10): AutoPilot from the program's start, with the sample league's home team
+    /// AutoPilot from the program's start, with the sample league's home team
     /// SPR, whose controller Controllers.txt sets.
     /// </summary>
     public class AutoPilotJobTests : IDisposable

@@ -9,8 +9,8 @@ using Xunit;
 namespace FootballClient.Tests
 {
     /// <summary>
-    /// Job 16: game summary groups and rows, sent with GameSummaryOn/Off and kept in
-    /// GameSummaryGroups.txt. Job 17: other game scores, sent with OtherGameScoresOn/Off and kept
+    /// Game summary groups and rows, sent with GameSummaryOn/Off and kept in
+    /// GameSummaryGroups.txt. Other game scores, sent with OtherGameScoresOn/Off and kept
     /// in OtherGameScores.txt.
     /// </summary>
     public class GameSummaryOtherGamesJobTests

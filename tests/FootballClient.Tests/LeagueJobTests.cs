@@ -10,7 +10,7 @@ using CheckMenuItem = Xceed.SmartUI.Controls.MenuBar.CheckMenuItem;
 namespace FootballClient.Tests
 {
     /// <summary>
-    /// Job 2 (issue 9): File > Preferences and File > League Editor, from the program's start.
+    /// File > Preferences and File > League Editor, from the program's start.
     /// The league's files and the preferences are put back after each test.
     /// </summary>
     public class LeagueJobTests : IDisposable

@@ -11,7 +11,7 @@ using Xunit;
 namespace FootballClient.Tests
 {
     /// <summary>
-    /// Line-ups (job 13) and team comparisons (job 14). The helpers are in PlayerInfoJobTests.cs.
+    /// Line-ups and team comparisons. The helpers are in PlayerInfoJobTests.cs.
     /// </summary>
     public class LineUpsTeamStatsJobTests
     {

@@ -69,7 +69,7 @@ namespace FootballClient.Tests
     }
 
     /// <summary>
-    /// Issue 8: online mode against the graphics-server stand-in, .NET Remoting both ways.
+    /// Online mode against the graphics-server stand-in, .NET Remoting both ways.
     /// </summary>
     public class OnlineJobTests
     {

@@ -12,7 +12,7 @@ using static FootballClient.Tests.ScoreBugJobTests;
 namespace FootballClient.Tests
 {
     /// <summary>
-    /// Jobs 9-11 and 20 of shared/notes/jobs.md: titles, other boards, talent name keys and
+    /// Titles, other boards, talent name keys and
     /// guests, and the Help menu, run through the main window.
     /// </summary>
     public class OthersJobTests

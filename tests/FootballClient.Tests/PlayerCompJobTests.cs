@@ -55,7 +55,7 @@ namespace FootballClient.Tests
     }
 
     /// <summary>
-    /// Job 15: player comparisons of 2 to 5 players, their groups, players, stats and info, sent
+    /// Player comparisons of 2 to 5 players, their groups, players, stats and info, sent
     /// with PlayerCompStatsOn/PlayerCompInfoOn/PlayerCompOff and kept in PlayerComp2-5.txt.
     /// </summary>
     public class PlayerCompJobTests

@@ -160,7 +160,7 @@ namespace FootballClient.Tests
     }
 
     /// <summary>
-    /// Player L3 / Slabs / FS (job 12): player info groups, their player, stats and titles, and
+    /// Player L3 / Slabs / FS: player info groups, their player, stats and titles, and
     /// the On/Off buttons; New and Edit player through FormPlayer.
     /// </summary>
     public class PlayerInfoJobTests

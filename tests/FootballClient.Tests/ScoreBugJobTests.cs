@@ -14,7 +14,7 @@ using Xunit;
 namespace FootballClient.Tests
 {
     /// <summary>
-    /// Jobs 3-6 and 8 of shared/notes/jobs.md: the score bug, team markers, game clock, downs and
+    /// The score bug, team markers, game clock, downs and
     /// ball-on, and the server watchdogs, run through the main window.
     /// </summary>
     public class ScoreBugJobTests

@@ -93,7 +93,7 @@ namespace FootballClient.Tests
     }
 
     /// <summary>
-    /// Job 1 (issue 7): start-up with no server answering, the offline-mode question, and File >
+    /// Start-up with no server answering, the offline-mode question, and File >
     /// Exit writing the league settings.
     /// </summary>
     public class StartUpJobTests : IDisposable

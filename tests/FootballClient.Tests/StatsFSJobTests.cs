@@ -9,7 +9,7 @@ using Xunit;
 namespace FootballClient.Tests
 {
     /// <summary>
-    /// Job 18: full-screen stats groups, name type, names and stat rows, sent with
+    /// Full-screen stats groups, name type, names and stat rows, sent with
     /// FSStatsOn/FSStatsOff and kept in StatsFS.txt.
     /// </summary>
     public class StatsFSJobTests
