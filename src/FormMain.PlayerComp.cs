@@ -325,7 +325,7 @@ namespace FootballClient
             Player player = m_cboPlyrCompNames[nIndex, nPlayer].Tag as Player;
             // The tagged roster player already has this position, so the selection stands and
             // nothing is saved.
-            if (player != null && player.Pos == (string)m_cboPlyrCompPos[nIndex, nPlayer].Text) return;
+            if (player != null && player.Pos == m_cboPlyrCompPos[nIndex, nPlayer].Text) return;
 
             int nOldSel = m_cboPlyrCompNames[nIndex, nPlayer].SelectedIndex;
             bool bMatched = true;
@@ -393,7 +393,7 @@ namespace FootballClient
             }
 
             Player player = m_cboPlyrCompNames[nIndex, nPlayer].Tag as Player;
-            if (player != null && player.Num == (string)m_cboPlyrCompNums[nIndex, nPlayer].Text) return;
+            if (player != null && player.Num == m_cboPlyrCompNums[nIndex, nPlayer].Text) return;
 
             int nOldSel = m_cboPlyrCompNames[nIndex, nPlayer].SelectedIndex;
             bool bMatched = true;
