@@ -432,18 +432,16 @@ namespace FootballClient
 							{
 								//	A determined player must of been assigned a different position or number.  As such, save those out.
 								PlayerComp pc = getCurPlayerComp(m_grdPlayerComp[i]);
-								if(pc != null)
+								if(pc == null) continue;
+								// Num is always copied. PosLong is recomputed only when the
+								// position really changed.
+								pc.PlayerList[j].Num = m_cboPlyrCompNums[i,j].Text;
+								if(pc.PlayerList[j].Pos != m_cboPlyrCompPos[i,j].Text)
 								{
-									// Num is always copied. PosLong is recomputed only when the
-									// position really changed.
-									pc.PlayerList[j].Num = m_cboPlyrCompNums[i,j].Text;
-									if(pc.PlayerList[j].Pos != m_cboPlyrCompPos[i,j].Text)
-									{
-										pc.PlayerList[j].Pos = m_cboPlyrCompPos[i,j].Text;
-										pc.PlayerList[j].PosLong = Utils.GetPosDesc(pc.PlayerList[j].Pos);
-									}
-									bDirty = true;
+									pc.PlayerList[j].Pos = m_cboPlyrCompPos[i,j].Text;
+									pc.PlayerList[j].PosLong = Utils.GetPosDesc(pc.PlayerList[j].Pos);
 								}
+								bDirty = true;
 							}
 						}
 					}
